@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+namespace Ctw_maintenance
+{
+ /// <summary>
+ /// Reports the outcome of an import or upgrade; an empty error buffer means success, and the
+ /// return value is the process exit code, 0 for success and 1 for failure.
+ /// </summary>
+ public class Exceptionhelper
+    {
+        public  int HandleImportException(StringBuilder errorMsg, Dictionary<string,string>rollbackQueryDict,
+            CtwMaintenanceDbInterface ctwMaintenanceDbInterface,string p_updated_name)
+        {
+            Console.OutputEncoding = System.Text.Encoding.UTF8;
+
+            if (errorMsg.Length <= 0)
+            {
+                Console.WriteLine("Workflow \"" + p_updated_name + "\" imported.");
+                return 0;
+            }
+            else
+            {
+                // The rollback statements run in dictionary enumeration order, and a failing
+                // statement is not caught here, so the error text below would not be printed.
+                if (rollbackQueryDict.Count > 0)
+                {
+                    foreach (KeyValuePair<string, string> dataOrder in rollbackQueryDict)
+                    {
+                        ctwMaintenanceDbInterface.ExecuteNonQuery(dataOrder.Value, null);
+                    }
+                }
+                Console.WriteLine(errorMsg.ToString());
+                return 1;
+            }
+        }
+        /// <summary>
+        /// Only checks whether any error text was collected; nothing is printed and no rollback is
+        /// run.
+        /// </summary>
+        public static int HandleUpgradeException(StringBuilder errorMsg)
+        {
+            if (errorMsg.Length <= 0)
+            {
+                return 0;
+            }
+            else
+            {
+                return 1;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+
+using System.Windows;
+using System.Windows.Controls;
+
+using Microsoft.Win32;
+
+using CommonNetCoreData;
+
+namespace wpfdialogs
+{
+    /// <summary>
+    /// Interaction logic for SETUP_WIZ_ISIOUT.xaml
+    /// </summary>
+    public partial class SETUP_WIZ_ISIOUT : UserControl
+    {
+        #region "INIT"
+
+        /// <summary>
+        /// Builds the page from its XAML; the colour mode, resolution, bits-per-pixel, compression
+        /// and passes lists start empty until filled elsewhere.
+        /// </summary>
+        public SETUP_WIZ_ISIOUT()
+        {
+            InitializeComponent();
+        }
+
+        #endregion "INIT"
+    }
+}

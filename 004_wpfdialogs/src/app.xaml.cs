@@ -1,0 +1,9 @@
+using System.Windows;
+
+
+namespace wpfdialogs
+{
+	public partial class App : Application
+	{
+	}
+}

@@ -1,0 +1,27 @@
+using System.Windows;
+using System.Windows.Controls;
+using SharedTools;
+using MFilesAPI;
+using DotNetProjects;
+
+
+namespace wpfdialogs
+{
+  public partial class FP_SELECT_PAR : Window
+    {
+
+        /// <summary>
+        /// Holds no logic of its own; the host program fills the named controls and wires the OK,
+        /// Cancel and Help buttons.
+        /// </summary>
+        public FP_SELECT_PAR()
+        {
+            InitializeComponent();
+        }
+
+
+
+    }
+
+
+}
