@@ -10,8 +10,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web;
 
 using Dorvotro.DB_interface;
-using Dorvotro.Model.Analysis;
-using Dorvotro.Model.Entities;
 
 using System.Net.NetworkInformation;
 

@@ -3,10 +3,7 @@ using System.Data.SqlClient;
 using System.Linq;
 
 using Dorvotro;
-using Dorvotro.Collections;
 using Dorvotro.DB_interface;
-using Dorvotro.Threading;
-using Dorvotro.UI;
 
 namespace Melrovio
 {

@@ -1,6 +1,5 @@
 using System;
 using Dorvotro.DB_interface;
-using Dorvotro.Settings;
 
 namespace Melrovio
 {
