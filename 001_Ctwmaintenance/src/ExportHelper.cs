@@ -5,7 +5,7 @@ using System.Text;
 using Dorvotro.DB_interface;
 using Dorvotro.ColorTunerWeb;
 using CTuner;
-using CTuner.net.DB;
+using static CTuner.net.DB;
 using System.Xml;
 
 

@@ -24,7 +24,13 @@ namespace Dorvotro.DB_interface
 	public class KeyAttribute : Attribute
 	{
 		public int Order = 1;
-		public bool AutoIncrement = true;
+		private bool? m_auto_increment;
+		public bool AutoIncrement { get { return m_auto_increment ?? true; } set { m_auto_increment = value; } }
+		/// <summary>
+		/// An integer key column is filled by the database when it is the only key and AutoIncrement
+		/// isn't false, or when a key of a composite key says AutoIncrement = true.
+		/// </summary>
+		public bool is_auto_increment(bool p_single_key) { return m_auto_increment ?? p_single_key; }
 	}
 
 	/// <summary>
