@@ -4,8 +4,6 @@ namespace wpfdialogs
     using System.Windows.Controls;
     using System.Diagnostics.Eventing.Reader;
 
-    using RendererCommon;
-    using wpfcommon;
 
     public partial class CANON_COLOR_CHECK_ASSIST : Window
     {

@@ -6,7 +6,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 
-using wpfcommon;
 
 namespace wpfdialogs
 {

@@ -1,7 +1,5 @@
-using wpfcommon;
 using System.Windows;
 using System.Windows.Media;
-using Microsoft.Web.WebView2.Core;
 using WF = System.Windows.Forms;
 using DT = System.Drawing;
 

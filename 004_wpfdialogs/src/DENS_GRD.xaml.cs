@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using wpfcommon;
 using wpfdialogs;
 
 //  ***   dens 表格创建和修改   ***

@@ -1,7 +1,6 @@
 using System.Windows;
 using MessageBox = System.Windows.MessageBox;
 using System.Windows.Controls;
-using wpfcommon;
 
 namespace wpfdialogs
 {

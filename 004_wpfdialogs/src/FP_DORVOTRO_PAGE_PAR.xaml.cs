@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using WpfCommon;
 using System.Windows.Markup;
 using System.Windows.Media.Animation;
 

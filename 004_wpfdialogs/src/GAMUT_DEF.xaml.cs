@@ -1,7 +1,6 @@
 using System.Windows;
 using MessageBox = System.Windows.MessageBox;
 using System.Windows.Controls;
-using wpfcommon;
 
 //  ***   色域设定绝对色域复合基准中色空间定义的对话框   ***
 

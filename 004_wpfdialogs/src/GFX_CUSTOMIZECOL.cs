@@ -4,6 +4,7 @@ namespace wpfdialogs {
   /// </summary>
   public partial class GFX_CUSTOMIZECOL : System.Windows.Window {
     public GFX_CUSTOMIZECOL() {
+      InitializeComponent();
     }
   }
 }

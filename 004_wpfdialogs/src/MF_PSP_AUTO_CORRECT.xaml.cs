@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using wpfcommon.wpfcheck;
-using wpfcommon.alter;
 
 
 namespace wpfdialogs

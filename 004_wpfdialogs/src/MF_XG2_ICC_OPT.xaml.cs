@@ -1,12 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
-using MFDataMappers;
 using Microsoft.Win32;
 using System.Windows.Threading;
 using System.Net.Mail;
 using System.Speech.Synthesis;
-using Microsoft.Web.WebView2.Core;
-using DotNetProjects.SVGPathDataMeasurement;
 
 
 

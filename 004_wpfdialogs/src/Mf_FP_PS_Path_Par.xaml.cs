@@ -1,6 +1,4 @@
-using mywpflib;
 using System.Windows;
-using wpfcommon;
 using System.Windows.Controls;
 
 namespace wpfdialogs

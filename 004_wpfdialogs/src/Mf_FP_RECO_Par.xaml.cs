@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using mywpflib;
-using wpfcommon;
 using WF = System.Windows.Forms;
 
 namespace wpfdialogs

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
-using WpfCommon;
 namespace wpfdialogs
 {
 public partial class PR_IMAGEOUT : UserControl

@@ -2,20 +2,13 @@ using System.Windows;
 using System.Windows.Controls;
 
 
-using WPFCOMMON;
 
-using Microsoft.Web.WebView2.Wpf;
-using Microsoft.Web.WebView2.Core;
 
 
 using System.Windows.Threading;
 using System.Runtime.ConstrainedExecution;
 using Microsoft.Win32.SafeHandles;
-using DotNetProjects;
 
-using static WPFCOMMON.WW;
-using static WPFCOMMON.LICENCE;
-using static WPFCOMMON.WPFMISC;
 
 namespace wpfdialogs
 {

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
 
-using WpfCommon;
 namespace wpfdialogs
 {
 public partial class PR_SCREENOUT_2 : UserControl

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using wpfcommon;
-using static wpfcommon.Win32Api;
 using Microsoft.Win32;
 
 namespace wpfdialogs

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.TextFormatting;
 using System.Windows.Threading;
-using wpfcommon;
 
 
 namespace wpfdialogs {

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 
 using Microsoft.Win32;
 
-using CommonNetCoreData;
 
 namespace wpfdialogs
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Windows;
 using System.Windows.Controls;
 
-using CommonNetCoreData;
 
 namespace wpfdialogs
 {

@@ -5,9 +5,7 @@ using System.Windows;
 using System.Windows.Annotations;
 using System.Windows.Automation.Peers;
 using System.Windows.Controls;
-using WebBrowser = Microsoft.Web.WebView2.Wpf.WebView2;
 
-using wpfcommon;
 using wpfdialogs;
 
 namespace wpfdialogs

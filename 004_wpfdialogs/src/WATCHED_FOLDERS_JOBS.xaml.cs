@@ -4,8 +4,6 @@ using Microsoft.Win32;
 using System.Windows.Threading;
 using System.Net.Mail;
 using System.Speech.Synthesis;
-using Microsoft.Web.WebView2.Core;
-using DotNetProjects.SVGPathDataMeasurement;
 
 
 

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Interop;
-using Microsoft.Web.WebView2.Core;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using Application = System.Windows.Application;

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SharedTools;
-using MFilesAPI;
-using DotNetProjects;
 
 
 namespace wpfdialogs

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SharedTools;
-using MFilesAPI;
 
 namespace wpfdialogs
 {

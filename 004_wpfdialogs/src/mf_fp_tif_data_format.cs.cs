@@ -2,8 +2,6 @@ using System.Windows;
 using System.Windows.Automation;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using PSFCOMConnect;
-using BaseFunction;
 
 namespace wpfdialogs
 {

@@ -1,4 +1,3 @@
-using PDF_tools;
 using System.IO;
 using System.Windows;
 using System.Windows.Forms;

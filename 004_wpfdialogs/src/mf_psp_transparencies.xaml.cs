@@ -2,7 +2,6 @@ using System.Windows;
 using static System.Windows.MessageBox;
 using System.IO;
 using static System.IO.Path;
-using PDF_tools;
 using System.Windows.Forms;
 using System.Windows.Controls;
 

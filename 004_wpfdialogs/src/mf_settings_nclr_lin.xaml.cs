@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using static System.Windows.MessageBox;
 using static System.IO.Path;
 using Control = System.Windows.Controls.Control;
-using PDF_tools;
 
 namespace wpfdialogs
 {

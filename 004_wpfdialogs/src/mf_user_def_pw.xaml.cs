@@ -1,7 +1,5 @@
-using MediaFactoryDialogs;
 using System.Windows;
 using System.Windows.Controls;
-using wpfcommon;
 
 namespace wpfdialogs
 {

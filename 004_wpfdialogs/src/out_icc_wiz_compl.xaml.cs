@@ -10,47 +10,11 @@ namespace wpfdialogs
 	using System.Windows.Media.Animation;
 	using System.Windows.Media.TextFormatting;
 
-	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class OUT_ICC_WIZ_COMPL : UserControl, global::System.Windows.Markup.IComponentConnector
+	public partial class OUT_ICC_WIZ_COMPL : UserControl
 	{
-		internal TextBlock ACC_WIZ_COMPL_STATIC_BOLD;
-		internal TextBlock COMPL_SETUP_WIZ_TEXT;
-		private bool _contentLoaded;
 		public OUT_ICC_WIZ_COMPL()
 		{
 			this.InitializeComponent();
-		}
-		[global::System.Diagnostics.DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (this._contentLoaded)
-			{
-				return;
-			}
-			this._contentLoaded = true;
-			global::System.Uri resourceLocator = new global::System.Uri("/torvevex;component/common/out_icc_wiz_compl.xaml", global::System.UriKind.Relative);
-			global::System.Windows.Application.LoadComponent(this, resourceLocator);
-		}
-		[global::System.Diagnostics.DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void global::System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
-		{
-			int num = connectionId;
-			if (num == 1)
-			{
-				this.ACC_WIZ_COMPL_STATIC_BOLD = (TextBlock)target;
-				return;
-			}
-			if (num != 2)
-			{
-				this._contentLoaded = true;
-				return;
-			}
-			this.COMPL_SETUP_WIZ_TEXT = (TextBlock)target;
-		}
-		[global::System.Diagnostics.DebuggerNonUserCode]
-		internal global::System.Delegate _CreateDelegate(global::System.Type delegateType, string handler)
-		{
-			return global::System.Delegate.CreateDelegate(delegateType, this, handler);
 		}
 	}
 }

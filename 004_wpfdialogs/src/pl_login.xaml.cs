@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Effects;
-using static wpfdialogs.py4pl;
 using System.Windows.Markup;
 using System.Net.WebSockets;
 using System.Dynamic;

@@ -5,7 +5,6 @@ using System.Net.Mail;
 using System.Windows.Threading;
 using Microsoft.Win32;
 using System.Diagnostics.Eventing.Reader;
-using wpfcommon;
 
 namespace wpfdialogs
 {

@@ -1,9 +1,6 @@
 using System.Web;
 using System.Windows;
 using System.Windows.Controls;
-using wpfdialogs.databinding;
-using melnotia;
-using idf.dialogs;
 
 
 namespace wpfdialogs

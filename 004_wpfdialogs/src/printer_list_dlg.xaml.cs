@@ -10,7 +10,6 @@ using System.Dynamic;
 using System.Net.Cache;
 using System.Windows.Threading;
 using Rect = System.Windows.Rect;
-using SplitListDlg;
 
 namespace wpfdialogs
 {

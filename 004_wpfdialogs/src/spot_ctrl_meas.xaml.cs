@@ -2,13 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 
-using static wpfdialogs.CmmDialog;
-using static wpfdialogs.GraphDialogs;
-using static wpfdialogs.MainWindow;
-using static wpfdialogs.MakeItRealGlobal;
-using static wpfdialogs.MakeItRealLocal;
-using static wpfdialogs.HTMLHelper;
-using static wpfdialogs.TCM;
 
 namespace wpfdialogs
 {

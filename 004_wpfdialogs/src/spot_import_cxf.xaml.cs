@@ -2,16 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 
-using DotNetProjects.Controls.SvgImageLib;
 
-using static wpfdialogs.CmmDialog;
-using static wpfdialogs.DialogGlobal;
-using static wpfdialogs.GraphDialogs;
-using static wpfdialogs.HTMLHelper;
-using static wpfdialogs.MainWindow;
-using static wpfdialogs.MakeItRealGlobal;
-using static wpfdialogs.MakeItRealLocal;
-using static wpfdialogs.TCM;
 
 namespace wpfdialogs
 {

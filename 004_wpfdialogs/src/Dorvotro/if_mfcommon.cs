@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows.Input;
-using wpfcommon;
 using System.Windows.Interop;
 
 namespace Dorvotro {

@@ -49,6 +49,9 @@ namespace Dorvotro.DB_interface
 
 		internal static string enum_literal(object p_value)
 		{
+			// An empty SET, where the enum has no member of value 0.
+			if (!Enum.IsDefined(p_value.GetType(), p_value) && Convert.ToInt64(p_value) == 0)
+				return "";
 			return string.Join(",", p_value.ToString().Split(", ").Select(name => name.StartsWith("k_") ? name.Substring(2) : name));
 		}
 
