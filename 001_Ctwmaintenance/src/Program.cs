@@ -1122,7 +1122,7 @@ namespace Ctw_maintenance
         }
 
         /// <summary>
-        /// Runs mysql.exe from &lt;p_mysqldir&gt;\bin with one --execute statement and returns true
+        /// Runs mysql from &lt;p_mysqldir&gt;/bin with one --execute statement and returns true
         /// only on exit code 0. The --password option is left out when the password is empty, so an
         /// account that still has no password can log in. p_error receives the process's error
         /// output.
@@ -1136,14 +1136,14 @@ namespace Ctw_maintenance
 
             string output;
             string error;
-            int process_status = Xqt_program.execute( p_mysqldir + "\\bin\\mysql.exe", command_args, null, out output, out error );
+            int process_status = Xqt_program.execute( Path.Combine( p_mysqldir, "bin", "mysql" ), command_args, null, out output, out error );
             p_error = error;
 
             return process_status == 0;
         }
 
         /// <summary>
-        /// Runs mysqladmin.exe from &lt;p_mysqldir&gt;\bin. Unlike xqt_mysql, --password is always
+        /// Runs mysqladmin from &lt;p_mysqldir&gt;/bin. Unlike xqt_mysql, --password is always
         /// passed, even when it is empty. p_command is appended unquoted, so it may hold several
         /// words.
         /// </summary>
@@ -1153,7 +1153,7 @@ namespace Ctw_maintenance
 
             string output;
             string error;
-            int process_status = Xqt_program.execute( p_mysqldir + "\\bin\\mysqladmin.exe", command_args, null, out output, out error );
+            int process_status = Xqt_program.execute( Path.Combine( p_mysqldir, "bin", "mysqladmin" ), command_args, null, out output, out error );
 
             return process_status == 0;
         }
