@@ -1,6 +1,8 @@
 using System;
 using System.Data.Odbc;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Dorvotro.Tests
 {
     /// <summary>

@@ -31,6 +31,7 @@ namespace CTuner.net
 			public Dorvotro_db_set<Ctw_WorkflowNode> WorkflowNodes { get; set; }
 			public Dorvotro_db_set<Ctw_File> Files { get; set; }
 			public Dorvotro_db_set<Ctw_FileColorSeparation> FileColorSeparations { get; set; }
+			public Dorvotro_db_set<Ctw_Printer> Printers { get; set; }
 		}
 	}
 }

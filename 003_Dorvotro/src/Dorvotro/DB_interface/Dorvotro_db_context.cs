@@ -62,6 +62,9 @@ namespace Dorvotro.DB_interface
 				return DBNull.Value;
 			if (p_value is Enum)
 				return enum_literal(p_value);
+			// The ODBC provider takes no unsigned or sbyte parameters.
+			if (p_value is uint || p_value is ushort || p_value is sbyte || p_value is byte)
+				return Convert.ToInt64(p_value);
 			if (p_value is bool)
 				return p_property.IsDefined(typeof(BoolIsEnumAttribute)) ? ((bool)p_value ? "true" : "false") : (object)((bool)p_value ? 1 : 0);
 			return p_value;
