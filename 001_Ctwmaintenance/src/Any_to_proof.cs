@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Dorvotro;
+using ddsdotnet;
 
 namespace Ctw_maintenance
 {
@@ -324,6 +325,10 @@ namespace Ctw_maintenance
         }
         void debug_dirlist(string p_path, string p_title)
         {
+            Console.WriteLine(p_title + ": " + p_path);
+            if (Directory.Exists(p_path))
+                foreach (string entry in Directory.GetFileSystemEntries(p_path))
+                    Console.WriteLine("\t" + Path.GetFileName(entry));
         }
         void print_log_file()
         {
@@ -354,6 +359,7 @@ namespace Ctw_maintenance
         }
         int error(string p_message)
         {
+            Console.WriteLine("-DORVOTRO-E, " + p_message);
             return 255;
         }
 

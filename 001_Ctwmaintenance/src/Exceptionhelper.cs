@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 namespace Ctw_maintenance
 {
@@ -21,11 +22,11 @@ namespace Ctw_maintenance
             }
             else
             {
-                // The rollback statements run in dictionary enumeration order, and a failing
-                // statement is not caught here, so the error text below would not be printed.
+                // The rollback statements run in the reverse order of the steps they undo, so a
+                // row goes before the rows it refers to; a failing statement adds its error below.
                 if (rollbackQueryDict.Count > 0)
                 {
-                    foreach (KeyValuePair<string, string> dataOrder in rollbackQueryDict)
+                    foreach (KeyValuePair<string, string> dataOrder in rollbackQueryDict.Reverse())
                     {
                         ctwMaintenanceDbInterface.ExecuteNonQuery(dataOrder.Value, null);
                     }

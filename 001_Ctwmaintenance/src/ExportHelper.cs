@@ -233,6 +233,9 @@ namespace Ctw_maintenance
             var nodesNode = wftNode.AppendChild(DorvotroDataXmlNode(doc, "workflownodes", null, null, null));
             DomAppendWorkflowNodes(nodesNode, p_workflow_type_id, wft.m_WorkflowClass, ctwMaintenanceDbInterface, doc
                 , p_backup_semantics, workflowExporterDict, importDbhelper, _error);
+            // The start node is written as its nodeid, which the nodes have only now.
+            if (wft.m_WorkflowStartNodeID.HasValue)
+                wftNode["workflowstartnodeid"].InnerText = importDbhelper.MappedNodeid[wft.m_WorkflowStartNodeID.ToString()];
 
             // paths
             var pathsNode = wftNode.AppendChild(DorvotroDataXmlNode(doc, "workflowpaths", null, null, null));

@@ -60,7 +60,7 @@ namespace Ctw_maintenance {
             SaveUserGroup(ctwMaintenanceDbInterface, rollbackQueryDict ,workflowName, workFlowInternalName);
 
             //insert a row into to WorkflowType
-            SaveWorkFlowType(p_workflow_type, ctwMaintenanceDbInterface, rollbackQueryDict, workFlowInternalName, workflowName, workFlowStartNodeId, p_workflow_nodes);
+            SaveWorkFlowType(p_workflow_type, ctwMaintenanceDbInterface, rollbackQueryDict, workFlowInternalName, workflowName, null, p_workflow_nodes);
 
             //save to TApplication
             SaveToApplication(ctwMaintenanceDbInterface, rollbackQueryDict, listApplicationlist, parameterLists, p_workflow_nodes);
@@ -76,6 +76,12 @@ namespace Ctw_maintenance {
 
             //save to TWorkFlowNode
             SaveToWorkFlownode(ctwMaintenanceDbInterface, rollbackQueryDict, p_workflow_nodes, paraDictionary, statusNodeList);
+
+            //the start node, a nodeid of the import file, is set once the nodes have their IDs
+            CT_workflownode startNode = p_workflow_nodes.Find(node => node.m_NODEID == workFlowStartNodeId);
+            if (startNode != null) {
+                ctwMaintenanceDbInterface.ExecuteNonQuery("UPDATE TWorkflowType wt, TWorkflowNode wn SET wt.WorkflowStartNodeID = wn.ID WHERE wt.ID = wn.WorkflowTypeID AND wn.ID = ?", startNode.m_ID.ToString());
+            }
 
             //save to TJobStatusCmd
             SaveToJobStatusCmd(ctwMaintenanceDbInterface, rollbackQueryDict, statusNodeList);
@@ -99,9 +105,9 @@ namespace Ctw_maintenance {
                                       " WHERE id = " + db_quote(userGroupId) + ";";
             ctwMaintenanceDbInterface.ExecuteNonQuery(qUpdateUsergroup, null);
             rollbackQueryDict.Add("updateuserGroupQuery", "Update tusergroup set "+
-                                                          "name=" + db_quote(workflowName) + ", "+
+                                                          "name=" + db_quote("Access " + workflowName) + ", "+
                                                           "internalname=" + db_quote(workFlowInternalName) + 
-                                                          " WHERE id = " + db_quote(id)  + ";");
+                                                          " WHERE id = " + db_quote(userGroupId)  + ";");
         }
 
         //update the work flow type name to existing
@@ -412,6 +418,7 @@ namespace Ctw_maintenance {
                 //To do the insertion in the Application table
                 string insertIntoQueryApplication = "INSERT INTO TApplication (\r\n                                                actiontype, \r\n                                                progfilename,  \r\n                                                successcodes, \r\n                                                failurecodes, \r\n                                                warningcodes, \r\n                                                filenameexcludecharset, \r\n                                                options,\r\n                                                loadbalancetype, \r\n                                                loadbalancelimit, \r\n                                                loadlimitoption,\r\n                                                description," +
                                                 (string.IsNullOrEmpty(item.m_MaxTasksTotalCount) ? null : "maxtaskstotalcount,") +
+                                                (string.IsNullOrEmpty(item.m_Priority) ? null : "priority,") +
                                                 "createtime\r\n                                                ) \r\n                                    VALUES(" +
                                                 db_quote(item.m_ActionType) + "," +
                                                 db_quote(item.m_ProgFilename) + "," +
@@ -425,6 +432,7 @@ namespace Ctw_maintenance {
                                                 db_quote(item.m_LoadLimitOption) + "," +
                                                 db_quote(item.m_Description) + "," +
                                                 (string.IsNullOrEmpty(item.m_MaxTasksTotalCount) ? null : db_quote(item.m_MaxTasksTotalCount) + ",") +
+                                                (string.IsNullOrEmpty(item.m_Priority) ? null : db_quote(item.m_Priority) + ",") +
                                                 "NOW());";
                 ctwMaintenanceDbInterface.ExecuteNonQuery(insertIntoQueryApplication, null);
                 String insertId = ctwMaintenanceDbInterface.ExecuteScalar("SELECT LAST_INSERT_ID()");

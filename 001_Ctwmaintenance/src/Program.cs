@@ -318,6 +318,7 @@ namespace Ctw_maintenance
             // it is missing.
             Oem_config oem_config = new Oem_config( p_paraDictionary["--product_subdir"] );
             string connect_string = "DSN=" + oem_config.m_odbc_dsn;
+            DB.init_db( connect_string );
             CtwMaintenanceDbInterface maintenenceDbInterface = new CtwMaintenanceDbInterface( log_messages, connect_string );
 
             string p_printer_id;
@@ -351,8 +352,8 @@ namespace Ctw_maintenance
             List<CT_workflownode> wfn_list = new List<CT_workflownode>(); // list of records in "TWorkflowNode" from import file
             List<CT_application> sms_list = new List<CT_application>(); // list of records in "TApplication" from import file
             List<CT_applparameter> apa_list = new List<CT_applparameter>(); // list of records in "TApplParameter" from import file
-            List<CT_application> des_list = new List<CT_application>(); //  list for 'sms_list' which contains elements with no reference in 'wfn_list'
-            List<CT_application> sms_list_clean = new List<CT_application>();  // elements from des_list whoose ID's should be generated
+            List<CT_application> des_list = new List<CT_application>(); // list of records in "TApplication" of the nodes' time-issued applications
+            List<CT_application> sms_list_clean = new List<CT_application>();  // list of records in "TApplication" of the nodes' user-issued applications
             List<CT_printer> p_list = new List<CT_printer>();// list of printers node
             List<CT_jobstatuscmd> jobstatuscmd_list = new List<CT_jobstatuscmd>();
             List<CT_workflowpath> workflowpath_list = new List<CT_workflowpath>();

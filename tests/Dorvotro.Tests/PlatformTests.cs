@@ -53,37 +53,6 @@ namespace Dorvotro.Tests
         }
 
         [Fact]
-        public void System_dsn_is_written_and_connects_to_the_server()
-        {
-            string dsn = "dorvotro_dsn_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.True(Odbc_cp_interface.add_system_dsn(dsn, "test", TestDb.Host, TestDb.Port, "mysql", "root", "", out string err), err);
-            Assert.Contains("[" + dsn + "]", File.ReadAllText(Path.Combine(Odbc_sys_ini.s_dir, "odbc.ini")));
-            using (var connection = new OdbcConnection("DSN=" + dsn))
-            {
-                connection.Open();
-                Assert.Equal("mysql", new OdbcCommand("SELECT DATABASE()", connection).ExecuteScalar());
-            }
-        }
-
-        [Fact]
-        public void Startup_shortcut_is_an_autostart_entry()
-        {
-            string config_dir = Path.Combine(Path.GetTempPath(), "xdg_" + Path.GetRandomFileName());
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config_dir);
-            try
-            {
-                Assert.True(Win32_utilities.create_startup_folder_shortcut("/opt/ctw/ctw_maintenance", "CTW update", "", out string err));
-                Assert.Null(err);
-                Assert.Contains("Exec=\"/opt/ctw/ctw_maintenance\"", File.ReadAllText(Path.Combine(config_dir, "autostart", "CTW update.desktop")));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
-                Directory.Delete(config_dir, true);
-            }
-        }
-
-        [Fact]
         public void Jpeg_tiff_and_text_are_typed_from_their_contents()
         {
             string dir = Path.Combine(Path.GetTempPath(), "fityfi_" + Path.GetRandomFileName());

@@ -32,6 +32,7 @@ namespace CTuner.net
 			public Dorvotro_db_set<Ctw_File> Files { get; set; }
 			public Dorvotro_db_set<Ctw_FileColorSeparation> FileColorSeparations { get; set; }
 			public Dorvotro_db_set<Ctw_Printer> Printers { get; set; }
+			public Dorvotro_db_set<NJM_Job> Jobs { get; set; }
 		}
 	}
 }
