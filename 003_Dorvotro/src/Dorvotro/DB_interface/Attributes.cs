@@ -96,7 +96,7 @@ namespace Dorvotro.DB_interface
 	[AttributeUsage(AttributeTargets.Property)]
 	public class NoDefaultAttribute : Attribute { }
 
-	/// <summary>A TIMESTAMP column that the database sets on insert and on every update.</summary>
+	/// <summary>A column that the database sets to the time the row is written (DB_struct_updater says why not on updates).</summary>
 	[AttributeUsage(AttributeTargets.Property)]
 	public class TimestampAttribute : Attribute { }
 
