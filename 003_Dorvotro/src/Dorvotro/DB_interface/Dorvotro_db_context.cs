@@ -55,6 +55,36 @@ namespace Dorvotro.DB_interface
 			return string.Join(",", p_value.ToString().Split(", ").Select(name => name.StartsWith("k_") ? name.Substring(2) : name));
 		}
 
+		/// <summary>The column properties of an entity class: its m_ properties that can be read and written.</summary>
+		internal static PropertyInfo[] column_properties(Type p_type)
+		{
+			return p_type.GetProperties().Where(p => p.Name.StartsWith("m_") && p.CanRead && p.CanWrite).ToArray();
+		}
+
+		/// <summary>The key columns among p_columns, in their Order.</summary>
+		internal static PropertyInfo[] key_properties(PropertyInfo[] p_columns)
+		{
+			return p_columns.Where(p => p.IsDefined(typeof(KeyAttribute))).OrderBy(p => p.GetCustomAttribute<KeyAttribute>().Order).ToArray();
+		}
+
+		/// <summary>The quoted column name of a property: its name less m_.</summary>
+		internal static string column_name(PropertyInfo p_property)
+		{
+			return "`" + p_property.Name.Substring(2) + "`";
+		}
+
+		/// <summary>
+		/// An integer column that the database fills: an auto-increment key (KeyAttribute) or a
+		/// column whose Index says AutoIncrement.
+		/// </summary>
+		internal static bool is_auto_increment(PropertyInfo p_property, PropertyInfo[] p_keys)
+		{
+			Type type = Nullable.GetUnderlyingType(p_property.PropertyType) ?? p_property.PropertyType;
+			var key = p_property.GetCustomAttribute<KeyAttribute>();
+			return (type == typeof(int) || type == typeof(uint) || type == typeof(long)) &&
+				((key != null && key.is_auto_increment(p_keys.Length == 1)) || p_property.GetCustomAttributes<IndexAttribute>().Any(i => i.AutoIncrement));
+		}
+
 		/// <summary>The value an ODBC parameter gets for p_value of property p_property.</summary>
 		internal static object to_db_value(PropertyInfo p_property, object p_value)
 		{

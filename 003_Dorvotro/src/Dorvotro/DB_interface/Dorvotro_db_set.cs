@@ -22,13 +22,8 @@ namespace Dorvotro.DB_interface
 		{
 			m_context = p_context;
 			m_table = typeof(T).GetCustomAttribute<TableAttribute>().m_name;
-			m_columns = typeof(T).GetProperties().Where(p => p.Name.StartsWith("m_") && p.CanRead && p.CanWrite).ToArray();
-			m_keys = m_columns.Where(p => p.IsDefined(typeof(KeyAttribute))).OrderBy(p => p.GetCustomAttribute<KeyAttribute>().Order).ToArray();
-		}
-
-		private static string column(PropertyInfo p_property)
-		{
-			return "`" + p_property.Name.Substring(2) + "`";
+			m_columns = Dorvotro_db_context.column_properties(typeof(T));
+			m_keys = Dorvotro_db_context.key_properties(m_columns);
 		}
 
 		public T find_single(string p_where, out string p_err)
@@ -39,7 +34,7 @@ namespace Dorvotro.DB_interface
 
 		public T find_id(int p_id, out string p_err)
 		{
-			List<T> rows = query("WHERE " + column(m_keys[0]) + " = ?", new object[] { p_id }, out p_err);
+			List<T> rows = query("WHERE " + Dorvotro_db_context.column_name(m_keys[0]) + " = ?", new object[] { p_id }, out p_err);
 			return rows != null && rows.Count > 0 ? rows[0] : null;
 		}
 
@@ -87,16 +82,9 @@ namespace Dorvotro.DB_interface
 			}
 		}
 
-		private bool is_auto_key(PropertyInfo p_property)
-		{
-			var key = p_property.GetCustomAttribute<KeyAttribute>();
-			Type type = p_property.PropertyType;
-			return key != null && key.is_auto_increment(m_keys.Length == 1) && (type == typeof(int) || type == typeof(uint) || type == typeof(long));
-		}
-
 		/// <summary>
 		/// Null values and an unset DateTime are left out, so the column's default applies; an
-		/// auto-increment key left 0 is left out and filled in from the database afterwards.
+		/// auto-increment column left 0 is left out and filled in from the database afterwards.
 		/// </summary>
 		public bool insert_record(T p_record, out string p_err)
 		{
@@ -115,12 +103,12 @@ namespace Dorvotro.DB_interface
 			foreach (PropertyInfo property in m_columns)
 			{
 				object value = property.GetValue(p_record);
-				if (is_auto_key(property) && Convert.ToInt64(value) == 0)
+				if (Dorvotro_db_context.is_auto_increment(property, m_keys) && Convert.ToInt64(value) == 0)
 					auto_key = property;
 				else if (value != null && !(value is DateTime && (DateTime)value == default(DateTime)))
 					columns.Add(property);
 			}
-			string sql = p_verb + " INTO `" + m_table + "` (" + string.Join(",", columns.Select(column)) +
+			string sql = p_verb + " INTO `" + m_table + "` (" + string.Join(",", columns.Select(Dorvotro_db_context.column_name)) +
 				") VALUES (" + string.Join(",", columns.Select(p => "?")) + ")";
 			if (!execute(sql, columns.Select(p => Dorvotro_db_context.to_db_value(p, p.GetValue(p_record))), out p_err))
 				return false;
@@ -140,8 +128,8 @@ namespace Dorvotro.DB_interface
 		{
 			var columns = m_columns.Where(p => !m_keys.Contains(p) &&
 				!(p.GetValue(p_record) is DateTime && (DateTime)p.GetValue(p_record) == default(DateTime))).ToList();
-			string sql = "UPDATE `" + m_table + "` SET " + string.Join(",", columns.Select(p => column(p) + "=?")) +
-				" WHERE " + string.Join(" AND ", m_keys.Select(p => column(p) + "=?"));
+			string sql = "UPDATE `" + m_table + "` SET " + string.Join(",", columns.Select(p => Dorvotro_db_context.column_name(p) + "=?")) +
+				" WHERE " + string.Join(" AND ", m_keys.Select(p => Dorvotro_db_context.column_name(p) + "=?"));
 			return execute(sql, columns.Concat(m_keys).Select(p => Dorvotro_db_context.to_db_value(p, p.GetValue(p_record))), out p_err);
 		}
 
