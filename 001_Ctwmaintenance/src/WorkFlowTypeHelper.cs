@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using Dorvotro.ColorTunerWeb;
@@ -47,7 +46,7 @@ namespace Ctw_maintenance
         {
             if (string.IsNullOrEmpty(p_literal))
                 return default(T);
-            return (T)Enum.Parse(typeof(T), string.Join(",", p_literal.Split(',').Select(literal => "k_" + literal)), true);
+            return (T)Dorvotro.DB_interface.Dorvotro_db_context.from_db_value(typeof(T), p_literal);
         }
 
         /// <summary>Empty or missing text is NULL.</summary>

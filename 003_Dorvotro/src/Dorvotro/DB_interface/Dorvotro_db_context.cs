@@ -101,7 +101,7 @@ namespace Dorvotro.DB_interface
 		}
 
 		/// <summary>Turns a value read from the database into one of p_type.</summary>
-		internal static object from_db_value(Type p_type, object p_value)
+		public static object from_db_value(Type p_type, object p_value)
 		{
 			if (p_value == null || p_value is DBNull)
 				return null;
