@@ -151,7 +151,7 @@ namespace Ctw_maintenance
         /// </summary>
         public static Job_info get_job_info(string p_share_path, out string p_job_record)
         {
-            NJM_Job job = DB.g_db_context.Jobs.find_single("WHERE JobRootFolder = " + DB.db_quote(p_share_path), out p_job_record);
+            NJM_Job job = DB.g_db_context.Jobs.find_single("WHERE JobRootFolder = ?", out p_job_record, p_share_path);
             if (job == null)
                 return null;
             Queue_info queue = null;

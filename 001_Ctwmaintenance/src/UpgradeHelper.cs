@@ -15,10 +15,10 @@ namespace Ctw_maintenance
         /// <summary>
         /// Each workflow whose proof node (internal name PROOF or PROOF#N) is bound to printer
         /// p_printer_id, or to any printer when it is null, is replaced by the template workflow
-        /// p_template_name: the template is exported, then restored under the workflow's name with
-        /// --set printer.id and displayname of the old proof node. The restore keeps the old
-        /// workflow, renamed to name#N; workflows so renamed and the template are not upgraded.
-        /// The first workflow that fails is rolled back and ends the upgrade.
+        /// p_template_name: the template is exported, then restored under the workflow's name and
+        /// internal name with --set printer.id and displayname of the old proof node. The restore
+        /// keeps the old workflow, renamed to name#N; workflows so renamed and the template are not
+        /// upgraded. The first workflow that fails is rolled back and ends the upgrade.
         /// </summary>
         public static int Upgrade(StringBuilder p_log, CtwMaintenanceDbInterface p_db, string p_printer_id, string p_template_name)
         {
@@ -59,6 +59,7 @@ namespace Ctw_maintenance
                     var rollback = new Dictionary<string, string>();
                     string updatedName;
                     WorkFlowTypeHelper.FetchWorkFlowType(document, ws, workflow.m_Name, null, p_log);
+                    ws.m_InternalName = workflow.m_InternalName;
                     WorkFlowNodesHelper.ImportWorkFlowNodes(document, wfn_list, sms_list, des_list, sms_list_clean, new List<CT_printer>(),
                         jobstatuscmd_list, apa_list, paraDictionary);
                     WorkflowPathsHelper.ImportWorkflowPaths(document, workflowpath_list);

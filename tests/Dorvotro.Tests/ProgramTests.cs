@@ -54,13 +54,13 @@ namespace Dorvotro.Tests
             return cs;
         }
 
-        /// <summary>Job 7 in /jobs/7 of the queue "Q" (workflow type 1) with the ticket parameters given as name=value.</summary>
+        /// <summary>Job 7 in /jobs/o'neil of the queue "Q" (workflow type 1) with the ticket parameters given as name=value.</summary>
         static void make_job(string p_cs, params string[] p_params)
         {
             sql(p_cs, "INSERT INTO TPrinter (ID, Manufacturer, Model, DeviceName, DisplayName, Capabilities) VALUES (1, 'M', 'X', 'p1', 'p1', 'none')");
             sql(p_cs, "INSERT INTO TWorkflowType (ID, InternalName, Name, WorkflowClass) VALUES (1, 'Q', 'Q', 'TALNENIX_CT60_WORKFLOW')");
             sql(p_cs, "INSERT INTO TWorkflowNode (ID, InternalName, WorkflowTypeID, PrinterID) VALUES (1, 'PROOF', 1, 1)");
-            sql(p_cs, "INSERT INTO TJob (ID, Name, TypeName, WorkflowTypeID, JobRootFolder) VALUES (7, 'j7', 'proof', 1, '/jobs/7')");
+            sql(p_cs, "INSERT INTO TJob (ID, Name, TypeName, WorkflowTypeID, JobRootFolder) VALUES (7, 'j7', 'proof', 1, '/jobs/o''neil')");
             foreach (string param in p_params)
             {
                 string[] pair = param.Split('=', 2);
@@ -198,8 +198,8 @@ namespace Dorvotro.Tests
 
             run_ok("pl_sub_send_email", cs, "ops@example.test", subject + "a", "body");
             Assert.Contains("-DORVOTRO-I, Mail \"" + subject + "b\" sent", run_ok("pl_sub_send_email_logged", cs, "ops@example.test", subject + "b", "body"));
-            run_ok("pl_sub_send_notification_email", cs, "/jobs/7", "print_begin", subject + "c", "body");
-            run_ok("pl_sub_send_notification_email", cs, "/jobs/7", "print_end", subject + "d", "body");
+            run_ok("pl_sub_send_notification_email", cs, "/jobs/o'neil", "print_begin", subject + "c", "body");
+            run_ok("pl_sub_send_notification_email", cs, "/jobs/o'neil", "print_end", subject + "d", "body");
             Assert.True(received(subject + "a") && received(subject + "b") && received(subject + "d"));
             Assert.False(received(subject + "c"));
             Assert.Equal(1, run(out string output, "pl_sub_send_email", cs, "ops@example.test"));
@@ -229,7 +229,7 @@ namespace Dorvotro.Tests
         {
             string cs = ctw_database("modify");
             make_job(cs, "CT60_PROOF_COPIES=3", "CT60_PROOF_LAYOUT_MIRROR=1", "CT60_PROOF_DOC_SCALE_X=0.5");
-            string output = run_ok("pl_sub_auto_cli_modify_by_jt", cs, "/jobs/7", "/DEV=\"X\"/MEDIUM=PEARL/ADJUST=(MODE=ORIG,USER=(ORIEN=0,MODE=NOSCALE,SCALE=1))");
+            string output = run_ok("pl_sub_auto_cli_modify_by_jt", cs, "/jobs/o'neil", "/DEV=\"X\"/MEDIUM=PEARL/ADJUST=(MODE=ORIG,USER=(ORIEN=0,MODE=NOSCALE,SCALE=1))");
             Assert.Contains("USER=(ORIEN=fit_to_paper,MODE=shrink_to_paper,SCALE=0.5)", output);
             Assert.Contains("/MIRROR", output);
             Assert.EndsWith("/COPIES=3\n", output);
@@ -242,7 +242,7 @@ namespace Dorvotro.Tests
             make_job(cs, "print_proof=/BIN=SHEET");
             string dir = temp_dir();
             Dorvotro.Xqt_program.execute("vips", "black " + dir + "/page.jpg 8 8 --bands 3", null, out string o, out string e);
-            Assert.Equal(1, run(out string output, "pl_sub_hfm_any_to_proof", dir + "/page.jpg", dir, dir, dir + "/page.lnk", "BY_DOC", "", "", "", "eng", cs, "/jobs/7", "r1"));
+            Assert.Equal(1, run(out string output, "pl_sub_hfm_any_to_proof", dir + "/page.jpg", dir, dir, dir + "/page.lnk", "BY_DOC", "", "", "", "eng", cs, "/jobs/o'neil", "r1"));
             Assert.Contains("$filetype = \"JPEG\"", output);
             Assert.Contains("$hf_name = \"Q\"", output);
             Assert.Contains("Jobticket available: Y", output);

@@ -178,12 +178,15 @@ namespace Dorvotro.Tests
             Assert.Equal(0, import(db, log, k_workflow, "import"));
             db.ExecuteNonQuery("INSERT INTO TPrinter (Manufacturer, Model, DeviceName, DisplayName, Capabilities) VALUES ('M', 'X', 'p1', 'p1', 'none')");
             string printer = db.ExecuteScalar("SELECT ID FROM TPrinter");
-            Assert.Equal(0, import(db, log, k_workflow.Replace("<description>Print</description>", "<description>Old</description>"), "import",
-                new Dictionary<string, string> { { "name", "Queue 1" }, { "printer.id", printer }, { "displayname", "Proof 1" } }));
+            string queue = k_workflow.Replace("<description>Print</description>", "<description>Old</description>")
+                .Replace("<internalname>CT60_PROOF</internalname><name>CT6.0 Proof Workflow</name>", "<internalname>QUEUE_1</internalname><name>Queue 1</name>");
+            Assert.Equal(0, import(db, log, queue, "import"));
+            // The restore keeps the first copy as QUEUE_1#1 / "Queue 1#1".
+            Assert.Equal(0, import(db, log, queue, "restore", new Dictionary<string, string> { { "printer.id", printer }, { "displayname", "Proof 1" } }));
 
             Assert.Equal(0, UpgradeHelper.Upgrade(log, db, printer, "CT6.0 Proof Workflow"));
-            Assert.Equal(new[] { "Queue 1#1 Old Proof 1#1", "Queue 1 Print Proof 1" }, column(db,
-                "SELECT CONCAT_WS(' ', wt.Name, wn.Description, wn.Name) FROM TWorkflowType wt, TWorkflowNode wn WHERE wn.WorkflowTypeID = wt.ID AND wn.PrinterID = " + printer + " ORDER BY wt.ID"));
+            Assert.Equal(new[] { "Queue 1#2 QUEUE_1#2 Old Proof 1#2", "Queue 1 QUEUE_1 Print Proof 1" }, column(db,
+                "SELECT CONCAT_WS(' ', wt.Name, wt.InternalName, wn.Description, wn.Name) FROM TWorkflowType wt, TWorkflowNode wn WHERE wn.WorkflowTypeID = wt.ID AND wn.PrinterID = " + printer + " ORDER BY wt.ID"));
             Assert.Equal("", log.ToString());
         }
 

@@ -54,7 +54,7 @@ namespace CTuner.net
 		{
 			string err;
 			p_kind = null;
-			Ctw_WorkflowNode node = DB.g_db_context.WorkflowNodes.find_single("WHERE WorkflowTypeID = " + queue_id + " AND PrinterID IS NOT NULL ORDER BY ID", out err);
+			Ctw_WorkflowNode node = DB.g_db_context.WorkflowNodes.find_single("WHERE WorkflowTypeID = ? AND PrinterID IS NOT NULL ORDER BY ID", out err, queue_id);
 			if (node == null)
 				return null;
 			Ctw_Printer printer = DB.g_db_context.Printers.find_id(node.m_PrinterID.Value, out err);

@@ -8,8 +8,8 @@ namespace Dorvotro.DB_interface
 {
 	/// <summary>
 	/// The rows of the [Table] of T. Column c maps to property m_c. WHERE texts are used as the
-	/// callers give them; the values written here go in as parameters. Errors are returned in
-	/// p_err; a call that succeeds leaves it empty.
+	/// callers give them, with the values for their ? markers; the values written here go in as
+	/// parameters. Errors are returned in p_err; a call that succeeds leaves it empty.
 	/// </summary>
 	public class Dorvotro_db_set<T> where T : class, new()
 	{
@@ -26,9 +26,9 @@ namespace Dorvotro.DB_interface
 			m_keys = Dorvotro_db_context.key_properties(m_columns);
 		}
 
-		public T find_single(string p_where, out string p_err)
+		public T find_single(string p_where, out string p_err, params object[] p_values)
 		{
-			List<T> rows = find_list(p_where, out p_err);
+			List<T> rows = find_list(p_where, out p_err, p_values);
 			return rows != null && rows.Count > 0 ? rows[0] : null;
 		}
 
@@ -38,9 +38,9 @@ namespace Dorvotro.DB_interface
 			return rows != null && rows.Count > 0 ? rows[0] : null;
 		}
 
-		public List<T> find_list(string p_where, out string p_err)
+		public List<T> find_list(string p_where, out string p_err, params object[] p_values)
 		{
-			return query(p_where, new object[0], out p_err);
+			return query(p_where, p_values, out p_err);
 		}
 
 		private List<T> query(string p_where, object[] p_values, out string p_err)
