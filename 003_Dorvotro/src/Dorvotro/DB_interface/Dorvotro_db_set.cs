@@ -34,8 +34,7 @@ namespace Dorvotro.DB_interface
 
 		public T find_id(int p_id, out string p_err)
 		{
-			List<T> rows = query("WHERE " + Dorvotro_db_context.column_name(m_keys[0]) + " = ?", new object[] { p_id }, out p_err);
-			return rows != null && rows.Count > 0 ? rows[0] : null;
+			return find_single("WHERE " + Dorvotro_db_context.column_name(m_keys[0]) + " = ?", out p_err, p_id);
 		}
 
 		public List<T> find_list(string p_where, out string p_err, params object[] p_values)
