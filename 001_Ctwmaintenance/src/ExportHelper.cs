@@ -70,6 +70,10 @@ namespace Ctw_maintenance
             metanode.AppendChild(DorvotroDataXmlNode(doc, "watchedfolder", null, null, p_watched_folder));
             DomAppendWorkflowType(rootNode, p_workflow_type_id, ctwMaintenanceDbInterface, doc, p_backup_semantics
                 , workflowExporterDict, importDbhelper, _error);
+            if (rootNode["workflowtype"] == null)
+            {
+                errorMsg.Append("Workflow type ID=" + p_workflow_type_id + " not found.");
+            }
             // Parameter types are exported only together with parameters, because they are the
             // only source of the type IDs.
             if (p_backup_semantics)
@@ -105,6 +109,8 @@ namespace Ctw_maintenance
             // Empty keys come from parameters that have no joined type. They are dropped so the IN
             // list stays well formed, for example "3,7,12".
             var newString = String.Join(",", newList.Where(x => !string.IsNullOrEmpty(x)));
+            if (string.IsNullOrEmpty(newString))
+                return;
             string paramTypesQuery =
                 "SELECT ID,AttributeType,Value,Description,EmbeddedScalarType,EmbeddedBrowseInfo " +
                 "FROM TParameterType " +
@@ -199,8 +205,8 @@ namespace Ctw_maintenance
         {
             string wfShowError ;
             // g_db_context is used here rather than the passed-in interface. If the type is not
-            // found, the document keeps only the meta section, and because _error is not checked,
-            // the export still succeeds.
+            // found, the document keeps only the meta section, and GetWorkflowDom reports this
+            // through errorMsg.
             Ctw_WorkflowType wft= g_db_context.WorkflowTypes.find_id(p_workflow_type_id, out wfShowError);
             if (wft == null)
             {
