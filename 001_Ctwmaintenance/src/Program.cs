@@ -801,8 +801,8 @@ namespace Ctw_maintenance
 
             // Writes start and end messages from the localised message DLL around the copy result.
             // Everything is dated with one timestamp taken before the copy. The log is written
-            // only when --log_file is given, and only a failure to write the log changes the exit
-            // code; a failed copy is logged but still returns 0.
+            // only when --log_file is given. A failed copy or a failure to write the log makes the
+            // command return 1.
             CultureInfo cultureinfo = CultureInfo.InstalledUICulture;
             String exception = "";
             string log_message = @" ";
@@ -848,7 +848,7 @@ namespace Ctw_maintenance
                 }
             }
 
-            return 0;
+            return string.IsNullOrEmpty( exception ) ? 0 : 1;
         }
     
 
@@ -1059,9 +1059,9 @@ namespace Ctw_maintenance
         }
 
         /// <summary>
-        /// Fills in the root login and server address. It falls back to user root, the built-in
-        /// default password, localhost and port 3306. It fails only when --mysql is missing, and
-        /// p_host_port is built only after that check passes.
+        /// Fills in the root login and server address. It falls back to user root, localhost and
+        /// port 3306. It fails when --root or --mysql is missing, and p_host_port is built only
+        /// after those checks pass.
         /// </summary>
         private static bool get_db_root_params( Dictionary<string, string> p_paraDictionary, out string p_root_username, out string p_root_password,
             out string p_host_port, out string p_mysqldir, out bool p_mariadb10 )
@@ -1082,7 +1082,10 @@ namespace Ctw_maintenance
             if( p_root_username == null )
                 p_root_username = "root";
             if( p_root_password == null )
-                p_root_password = "cgsadmin";
+            {
+                Console.WriteLine( "Root password must be specified via --root." );
+                return false;
+            }
             if( host_name == null )
                 host_name = "localhost";
             if( port_number == null )
@@ -1099,8 +1102,8 @@ namespace Ctw_maintenance
         }
 
         /// <summary>
-        /// Falls back to the built-in default user and password. The database name has no default
-        /// and must be given with --DB.
+        /// Falls back to the built-in default user. The password and the database name have no
+        /// default and must be given with --pass and --DB.
         /// </summary>
         private static bool get_db_access_params( Dictionary<string, string> p_paraDictionary, out string p_user_username,
             out string p_user_password, out string p_database_name )
@@ -1112,7 +1115,10 @@ namespace Ctw_maintenance
             if( p_user_username == null )
                 p_user_username = "dorvotro";
             if( p_user_password == null )
-                p_user_password = "database";
+            {
+                Console.WriteLine( "Database user password must be specified via --pass." );
+                return false;
+            }
             if( p_database_name == null )
             {
                 Console.WriteLine( "Database name must be specified via --DB." );
