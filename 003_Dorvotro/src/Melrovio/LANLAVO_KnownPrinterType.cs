@@ -66,7 +66,7 @@ namespace Melrovio {
 		/// Device id
 		/// </summary>
 		[Dorvotro.DB_interface.Index (is_unique = true)]
-		[Dorvotro.DB_interface.ForeignKey ("TDedicatedPrinterType", Dorvotro.DB_interface.Fk_constraint.k_nothing, Dorvotro.DB_interface.Fk_constraint.k_nothing, on_update=Dorvotro.DB_interface.Fk_constraint.k_cascade, on_delete=Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TknownPrinter", column = "ID")]
+		[Dorvotro.DB_interface.ForeignKey ("TDedicatedPrinterType", Dorvotro.DB_interface.Fk_constraint.k_nothing, Dorvotro.DB_interface.Fk_constraint.k_nothing, on_update=Dorvotro.DB_interface.Fk_constraint.k_cascade, on_delete=Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TKnownPrinter", column = "ID")]
 		public Nullable<int> m_DedicatedPrinterID { get; set; }
 		/// <summary>
 		/// Printer manufacturer's name; must be not NULL if m_DedicatedPrinterID is not NULL

@@ -123,10 +123,10 @@ namespace Melrovio
 			get { return (_IsGlobal); }
 		}
 		/// <summary>
-		/// // FK to TknownPrinter.ID.  On update cascade.  On delete cascade
+		/// // FK to TKnownPrinter.ID.  On update cascade.  On delete cascade
 		/// </summary>
 		[Index(is_unique = true)]
-		[ForeignKey("TDedicatedPrinterType", Fk_constraint.k_nothing, Fk_constraint.k_nothing, on_update = Fk_constraint.k_cascade, on_delete = Fk_constraint.k_cascade, table = "TknownPrinter", column = "ID")]
+		[ForeignKey("TDedicatedPrinterType", Fk_constraint.k_nothing, Fk_constraint.k_nothing, on_update = Fk_constraint.k_cascade, on_delete = Fk_constraint.k_cascade, table = "TKnownPrinter", column = "ID")]
 		public int? m_DedicatedPrinterID
 		{
 			// The unique index on a nullable column lets many types have no dedicated printer,
