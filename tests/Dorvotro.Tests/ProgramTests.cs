@@ -92,6 +92,8 @@ namespace Dorvotro.Tests
             string user = "init" + Path.GetRandomFileName().Substring(0, 6);
             foreach (string host in new[] { "127.0.0.1", "localhost" })
                 sql(TestDb.ServerConnectionString, "GRANT ALL ON *.* TO '" + user + "'@'" + host + "' IDENTIFIED BY '' WITH GRANT OPTION");
+            Assert.Equal(1, run(out string output, "db_init", "--mysql", "/usr", "--rusr", user, "--host", TestDb.Host, "--port", TestDb.Port, "--mariadb10"));
+            Assert.Contains("--root", output);
             run_ok("db_init", "--mysql", "/usr", "--rusr", user, "--root", "Pw-1", "--host", TestDb.Host, "--port", TestDb.Port, "--mariadb10");
             string cs = TestDb.ServerConnectionString.Replace("User=root;Password=;", "User=" + user + ";Password=Pw-1;");
             Assert.Equal(user, sql(cs, "SELECT SUBSTRING_INDEX(USER(), '@', 1)"));
@@ -142,6 +144,8 @@ namespace Dorvotro.Tests
             run_ok("import", "workflow", "--product_subdir", "colortuner", "--from", Path.Combine(dir, "wf.xml"));
             run_ok("export", "workflow", "--product_subdir", "colortuner", "--id", "1", "--into", Path.Combine(dir, "out.xml"));
             Assert.Contains("<name>CT6.0 Proof Workflow</name>", File.ReadAllText(Path.Combine(dir, "out.xml")));
+            Assert.Equal(1, run(out string output, "export", "workflow", "--product_subdir", "colortuner", "--id", "9", "--into", Path.Combine(dir, "none.xml")));
+            Assert.False(File.Exists(Path.Combine(dir, "none.xml")), output);
             run_ok("backup", "workflow", "--product_subdir", "colortuner", "--id", "1", "--into", Path.Combine(dir, "bak.xml"), "--watchedfolder", "/hot");
             Assert.Contains("<watchedfolder>/hot</watchedfolder>", File.ReadAllText(Path.Combine(dir, "bak.xml")));
 
@@ -164,6 +168,7 @@ namespace Dorvotro.Tests
             run_ok("filecopy", "--file_to_copy", Path.Combine(dir, "a.txt"), "--destination_file_copy", Path.Combine(dir, "to"), "--log_file", Path.Combine(dir, "log"));
             Assert.Equal("data", File.ReadAllText(Path.Combine(dir, "to", "a.txt")));
             Assert.Contains("File copy finished.", File.ReadAllText(Path.Combine(dir, "log")));
+            Assert.Equal(1, run(out string output, "filecopy", "--file_to_copy", Path.Combine(dir, "none.txt"), "--destination_file_copy", Path.Combine(dir, "to")));
             Directory.Delete(dir, true);
         }
 
