@@ -109,7 +109,7 @@ namespace Ctw_maintenance
             // These path pieces are split from the input file, while the next group is split from
             // the link path. Both can name different folders.
             string feingabedatei_pfad = Path.GetFileNameWithoutExtension(full_file_path);
-            string fullpath_without_ext = Path.GetDirectoryName(full_file_path);
+            string docpath = Path.GetDirectoryName(full_file_path);
             string feingabedatei_ext = Path.GetExtension(full_file_path);
 
             string full_lnk_path = lnkpath;     // Define the complete path to the linkfilepath (link base)
@@ -151,8 +151,8 @@ namespace Ctw_maintenance
 
             var hashFTFDpf = new Dictionary<string, object>();
 
-            string dorvotro_filename = "";
             string dorvotro_filetype = "";
+            string dorvotro_filecont = "";
             string dorvotro_filecolor = "";
             string dorvotro4_job_display_name = "";     // The name to be used on the inputdoc
             string dorvotro_get_err_msg = "";
@@ -184,10 +184,10 @@ namespace Ctw_maintenance
             if (fileProcessModifiers == "BY_DOC")
             {
                 if (dorvotro4_debug != 0)
-                    debug_dirlist(fullpath_without_ext, "Files in docpath folder");
+                    debug_dirlist(docpath, "Files in docpath folder");
                 // The link folder is listed only when it differs from the document folder, so the
                 // same folder is not listed twice.
-                if (dorvotro4_debug != 0 && ausgabepfad != fullpath_without_ext)
+                if (dorvotro4_debug != 0 && ausgabepfad != docpath)
                     debug_dirlist(ausgabepfad, "Files in linkpath folder");
 
                 dorvotro4_job_display_name = get_job_display_name();
@@ -199,7 +199,7 @@ namespace Ctw_maintenance
                 }
 
                 // Determine file type data according to the actual file
-                determinefiletype(inputFile, "", out dorvotro_filename, out dorvotro_filetype, out dorvotro_filecolor, out dorvotro_get_err_msg);
+                determinefiletype(inputFile, "", out dorvotro_filetype, out dorvotro_filecont, out dorvotro_filecolor, out dorvotro_get_err_msg);
 
                 Console.WriteLine("-DORVOTRO-I, " + string.Format(Messages.get_message(135299387), dorvotro4_job_display_name));
                 // Any message from determinefiletype ends the job before the NOTFOUND check below,
@@ -213,16 +213,16 @@ namespace Ctw_maintenance
             else
             {
                 // The file type and color are taken from the modifier (type_color)
-                dorvotro_filename = "?";
                 dorvotro_filetype = "?";
+                dorvotro_filecont = "?";
                 // A modifier such as "PDF_PAGE" gives type "PDF" and content "PAGE". A modifier
                 // without '_' leaves the content "?". Split never returns an empty array, so the
                 // first element is always present.
                 string[] dorvotro_ftypesplit = fileProcessModifiers.Split('_');
                 if (dorvotro_ftypesplit.Length != 0)
-                    dorvotro_filename = dorvotro_ftypesplit[0];
+                    dorvotro_filetype = dorvotro_ftypesplit[0];
                 if (dorvotro_ftypesplit.Length > 1)
-                    dorvotro_filetype = dorvotro_ftypesplit[1];
+                    dorvotro_filecont = dorvotro_ftypesplit[1];
                 dorvotro_filecolor = "NOTFOUND";
             }
 
@@ -230,14 +230,14 @@ namespace Ctw_maintenance
             if (dorvotro4_debug != 0)
             {
                 Console.WriteLine("Debug information:");
-                Console.WriteLine("\t$filetype = \"" + dorvotro_filename + "\"");
+                Console.WriteLine("\t$filetype = \"" + dorvotro_filetype + "\"");
                 Console.WriteLine("\t$filecolor = \"" + dorvotro_filecolor + "\"");
                 Console.WriteLine("\t$job_display_name = \"" + dorvotro4_job_display_name + "\"");
             }
 
             // This catches only a detected type of NOTFOUND. In the modifier branch it is reached
             // only when the modifier itself is NOTFOUND.
-            if (dorvotro_filename.Equals("NOTFOUND", StringComparison.InvariantCultureIgnoreCase))
+            if (dorvotro_filetype.Equals("NOTFOUND", StringComparison.InvariantCultureIgnoreCase))
             {
                 p_return_msg = "";      // 2nd output paramter
                 return error(string.Format(Messages.get_message(135299395), inputFile));
