@@ -29,9 +29,9 @@ namespace Ctw_maintenance {
 
             //check for duplicated work flow
             string duplicateWorkFlowQuerry = "SELECT ID FROM TWorkflowType WHERE Name = " + db_quote(workflowName) + " OR InternalName = " + db_quote(workFlowInternalName) + ";";
-            string exitingWorkFlowId = ctwMaintenanceDbInterface.ExecuteScalar(duplicateWorkFlowQuerry);
+            string existingWorkFlowId = ctwMaintenanceDbInterface.ExecuteScalar(duplicateWorkFlowQuerry);
 
-            if (exitingWorkFlowId != null) {
+            if (existingWorkFlowId != null) {
                 //If workflow is  existing append the number to internal name 
                 string maximumCountdetailsQuerry = "SELECT max(CONVERT(REPLACE(internalname," + db_quote(workFlowInternalName + "#") +
                                                                         ", ''),UNSIGNED INTEGER))FROM TWorkflowType " +
@@ -39,12 +39,12 @@ namespace Ctw_maintenance {
                 //if one or more record exists  then add one to the maximum number in the reG x expression,if not then append 1
                 int maximumNumberData;
                 int? maximumNumber = int.TryParse(ctwMaintenanceDbInterface.ExecuteScalar(maximumCountdetailsQuerry), out maximumNumberData)  ?  (int?)maximumNumberData : null;
-                int? number = maximumNumber.HasValue ? (int?)maximumNumber + 1 : (int?)1;
+                int? number = maximumNumber.HasValue ? maximumNumber + 1 : (int?)1;
 
                 if( paraDictionary["Verb"] == "restore"){
-                    UpdateTworkFlowType(ctwMaintenanceDbInterface, rollbackQueryDict, workflowName, workFlowInternalName, exitingWorkFlowId, number);
-                    UpdateWorkFlowNode(ctwMaintenanceDbInterface, rollbackQueryDict, exitingWorkFlowId, number.Value);
-                    UpdateTJobTask(ctwMaintenanceDbInterface, rollbackQueryDict, workflowName, workFlowInternalName, exitingWorkFlowId, number);
+                    UpdateTworkFlowType(ctwMaintenanceDbInterface, rollbackQueryDict, workflowName, workFlowInternalName, existingWorkFlowId, number);
+                    UpdateWorkFlowNode(ctwMaintenanceDbInterface, rollbackQueryDict, existingWorkFlowId, number.Value);
+                    UpdateTUserGroup(ctwMaintenanceDbInterface, rollbackQueryDict, workflowName, workFlowInternalName, existingWorkFlowId, number);
                 }
                 else {
                     workFlowInternalName =  workFlowInternalName + "#" + number;
@@ -93,7 +93,7 @@ namespace Ctw_maintenance {
             SaveToParameterName(ctwMaintenanceDbInterface, rollbackQueryDict, workFlowParameterList);
         }
 
-        private static void UpdateTJobTask(CtwMaintenanceDbInterface ctwMaintenanceDbInterface, Dictionary<string, string> rollbackQueryDict, 
+        private static void UpdateTUserGroup(CtwMaintenanceDbInterface ctwMaintenanceDbInterface, Dictionary<string, string> rollbackQueryDict, 
                                         string workflowName, string workFlowInternalName, string id, int? newId ) {
             //update to the existing usergroup
             string q_userGroupId = "select id from tusergroup where internalname=" + db_quote(workFlowInternalName)  +
@@ -253,7 +253,7 @@ namespace Ctw_maintenance {
                 //NB: If there are no direct associated applications to this workflow 
                 //Dont insert the direct application id
                 
-                string insertIntoQueryJobStatus = "INSERT INTO TWorkflowNode (\r\n                                                internalname, \r\n                                                name,  \r\n                                                description, \r\n                                                options, \r\n                                                reqfiledownloadpriv,\r\n                                                hotfolderspec, \r\n                                                inputfolder,  \r\n                                                tempfolder, \r\n                                                filestabilityseconds,                                                 \r\n                                                filenameignoreregex, \r\n                                                filenameincluderegex,  \r\n                                                filenameexcluderegex, \r\n                                                linkvalidatemilliseconds,                                                 \r\n                                                taskrequirehost, \r\n                                                jobtrackingdsn, \r\n                                                jobplancondition,                                                 \r\n                                                jobversionoption," +
+                string insertIntoQueryWorkFlowNode = "INSERT INTO TWorkflowNode (\r\n                                                internalname, \r\n                                                name,  \r\n                                                description, \r\n                                                options, \r\n                                                reqfiledownloadpriv,\r\n                                                hotfolderspec, \r\n                                                inputfolder,  \r\n                                                tempfolder, \r\n                                                filestabilityseconds,                                                 \r\n                                                filenameignoreregex, \r\n                                                filenameincluderegex,  \r\n                                                filenameexcluderegex, \r\n                                                linkvalidatemilliseconds,                                                 \r\n                                                taskrequirehost, \r\n                                                jobtrackingdsn, \r\n                                                jobplancondition,                                                 \r\n                                                jobversionoption," +
                                                 (item.m_TimerIntervalSeconds == null ? null : "timerintervalseconds,") +
                                                 "usertriggermenutext, " +
                                                 (item.m_MaxTasksTotalCount == null ? null : "maxtaskstotalcount,") +
@@ -291,7 +291,7 @@ namespace Ctw_maintenance {
                                                 (item.m_UserIssuedApplicationID == null ? null : item.m_UserIssuedApplicationID.Value.ToString() + ",") +
                                                 (item.m_PrinterID == null ? null : item.m_PrinterID.Value.ToString() + ",") +
                                                 "NOW());";
-                ctwMaintenanceDbInterface.ExecuteNonQuery(insertIntoQueryJobStatus, null);
+                ctwMaintenanceDbInterface.ExecuteNonQuery(insertIntoQueryWorkFlowNode, null);
                 string lastInsertIdWorkFlowNodeQuery = "SELECT LAST_INSERT_ID()";
                 string workFlowNodeID = ctwMaintenanceDbInterface.ExecuteScalar(lastInsertIdWorkFlowNodeQuery);
                 rollbackQueryDict.Add("workflownodeInsertQuery" + count.ToString(), "Delete from TWorkflowNode where id=" + workFlowNodeID);
@@ -503,8 +503,8 @@ namespace Ctw_maintenance {
 
         private static void SaveToParameterName(CtwMaintenanceDbInterface ctwMaintenanceDbInterface,
                                                Dictionary<string, string> rollbackQueryDict, List<CT_parametername> workFlowParameterList) {
-            int attributeType = 1; // For jobTicket parameter type is 1
-            int count2 = 0;
+            int attributeType = (int)Scalar_attr_type.Type; // For jobTicket parameter type is 1
+            int reusedCount = 0;
             for (int count = 0; count < workFlowParameterList.Count; count++) {
                 CT_parametername item = workFlowParameterList[count];
                 string tParameterTypeID = "0";
@@ -541,11 +541,11 @@ namespace Ctw_maintenance {
 
                     //Record the rollback for the inserted row
                     string lastInsertIdTParameterNameQuery = "SELECT LAST_INSERT_ID()";
-                    String parameterString = ctwMaintenanceDbInterface.ExecuteScalar(lastInsertIdTParameterNameQuery);
-                    rollbackQueryDict.Add("workFlowParameterListInsertQuery" + count.ToString(), "Delete from TParameterName where id=" + parameterString);
+                    String parameterNameId = ctwMaintenanceDbInterface.ExecuteScalar(lastInsertIdTParameterNameQuery);
+                    rollbackQueryDict.Add("workFlowParameterListInsertQuery" + count.ToString(), "Delete from TParameterName where id=" + parameterNameId);
                 }
                 else {
-                    count2++;
+                    reusedCount++;
                     //If parameter name is already present update a row to the existing Id
                     string updateParameterNameQuery = (
                         "UPDATE TParameterName " +
@@ -567,7 +567,7 @@ namespace Ctw_maintenance {
                  }
 
             }
-            Console.WriteLine("Parameter type definitions re-used=" + count2.ToString());
+            Console.WriteLine("Parameter type definitions re-used=" + reusedCount.ToString());
 
         }
 
