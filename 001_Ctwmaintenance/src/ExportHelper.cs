@@ -130,7 +130,7 @@ namespace Ctw_maintenance
                     // A type whose first row is not the name row is reported and skipped.
                     // curTypeID is not advanced, so each remaining row of that ID is checked again
                     // here and reported again.
-                    if (ptRes["AttributeType"].ToString() != "1")
+                    if (ptRes["AttributeType"].ToString() != ((int)Scalar_attr_type.Type).ToString())
                     {
                         errorMsg.Append("Parameter Type ID=" + ptId + " has no name - ignored.");
                     }
@@ -316,7 +316,7 @@ namespace Ctw_maintenance
                     tempPathNode.SetAttribute("linknodeid", string.IsNullOrEmpty(LinkNode) ? LinkNode : importDbhelper.MappedNodeid[LinkNode]);
                 }
 
-                XmlNode tempPathNode2 = parentElem.AppendChild(tempPathNode);
+                parentElem.AppendChild(tempPathNode);
                 for (int i = 0; i < workflowPathResult.FieldCount; i++)
                 {
                     var name = workflowPathResult.GetName(i);
@@ -332,7 +332,7 @@ namespace Ctw_maintenance
                         case "LinkNodeID":
                             break;
                         default:
-                            tempPathNode2.AppendChild(DorvotroDataXmlNode(doc, name, null, null, value));
+                            tempPathNode.AppendChild(DorvotroDataXmlNode(doc, name, null, null, value));
                             break;
                     }
                 }
@@ -616,9 +616,8 @@ namespace Ctw_maintenance
                     for (int i = 0; i < applResult.FieldCount; i++) {
                         temp.AppendChild(DorvotroDataXmlNode(doc, applResult.GetName(i), null, null, applResult[i].ToString()));
                     }
-                    XmlNode tempProgram = null;
-                    tempProgram=temp.AppendChild(DorvotroDataXmlNode(doc, "arguments"));
-                    DomAppendApplicationParameter(tempProgram, applId, ctwMaintenanceDbInterface, doc);
+                    XmlNode argumentsNode = temp.AppendChild(DorvotroDataXmlNode(doc, "arguments"));
+                    DomAppendApplicationParameter(argumentsNode, applId, ctwMaintenanceDbInterface, doc);
                 }
            
 
@@ -628,15 +627,15 @@ namespace Ctw_maintenance
 
                 // Positions are numbered from 1 in ID order, so the import can restore the
                 // argument order without the database IDs.
-                var startId = 1;
+                var position = 1;
                 var applParamQuery = "SELECT Type, Options, Value, ImportedValue FROM TApplParameter WHERE ApplicationID = " + applId +
                                      " ORDER BY ID;";
                 var applParamResult = ctwMaintenanceDbInterface.ExecuteQuery(applParamQuery);
             while (applParamResult.Read()) {
 
 
-                XmlNode temp = parentElem.AppendChild(DorvotroDataXmlNode(doc, "parameter", "position", startId.ToString()));
-                startId++;
+                XmlNode temp = parentElem.AppendChild(DorvotroDataXmlNode(doc, "parameter", "position", position.ToString()));
+                position++;
                 for (int i = 0; i < applParamResult.FieldCount; i++) {
                         var name = applParamResult.GetName(i);
                         var value = applParamResult[i].ToString();
