@@ -26,9 +26,9 @@ namespace Ctw_maintenance
                 // row goes before the rows it refers to; a failing statement adds its error below.
                 if (rollbackQueryDict.Count > 0)
                 {
-                    foreach (KeyValuePair<string, string> dataOrder in rollbackQueryDict.Reverse())
+                    foreach (KeyValuePair<string, string> rollbackEntry in rollbackQueryDict.Reverse())
                     {
-                        ctwMaintenanceDbInterface.ExecuteNonQuery(dataOrder.Value, null);
+                        ctwMaintenanceDbInterface.ExecuteNonQuery(rollbackEntry.Value, null);
                     }
                 }
                 Console.WriteLine(errorMsg.ToString());

@@ -350,11 +350,11 @@ namespace Ctw_maintenance
 
             Ctw_WorkflowType ws = new Ctw_WorkflowType();
             List<CT_workflownode> wfn_list = new List<CT_workflownode>(); // list of records in "TWorkflowNode" from import file
-            List<CT_application> sms_list = new List<CT_application>(); // list of records in "TApplication" from import file
+            List<CT_application> application_list = new List<CT_application>(); // list of records in "TApplication" from import file
             List<CT_applparameter> apa_list = new List<CT_applparameter>(); // list of records in "TApplParameter" from import file
-            List<CT_application> des_list = new List<CT_application>(); // list of records in "TApplication" of the nodes' time-issued applications
-            List<CT_application> sms_list_clean = new List<CT_application>();  // list of records in "TApplication" of the nodes' user-issued applications
-            List<CT_printer> p_list = new List<CT_printer>();// list of printers node
+            List<CT_application> time_issued_application_list = new List<CT_application>(); // list of records in "TApplication" of the nodes' time-issued applications
+            List<CT_application> user_issued_application_list = new List<CT_application>();  // list of records in "TApplication" of the nodes' user-issued applications
+            List<CT_printer> printer_list = new List<CT_printer>();// list of printers node
             List<CT_jobstatuscmd> jobstatuscmd_list = new List<CT_jobstatuscmd>();
             List<CT_workflowpath> workflowpath_list = new List<CT_workflowpath>();
             List<CT_parametername> parameternames_list = new List<CT_parametername>();
@@ -372,10 +372,10 @@ namespace Ctw_maintenance
                 p_paraDictionary.TryGetValue( "workflowclass", out workflowclass );
 
                 WorkFlowTypeHelper.FetchWorkFlowType( document, ws, name, workflowclass, log_messages );
-                WorkFlowNodesHelper.ImportWorkFlowNodes( document, wfn_list, sms_list, des_list, sms_list_clean, p_list, jobstatuscmd_list, apa_list, p_paraDictionary );
+                WorkFlowNodesHelper.ImportWorkFlowNodes( document, wfn_list, application_list, time_issued_application_list, user_issued_application_list, printer_list, jobstatuscmd_list, apa_list, p_paraDictionary );
                 WorkflowPathsHelper.ImportWorkflowPaths( document, workflowpath_list );
                 JobTicketParameterHelper.ImportJobTicketParameters( document, p_paraDictionary, parameternames_list, "workflow" );
-                helper.SaveToDb( ws, out workflowClassName, maintenenceDbInterface, apa_refs_dictionary, sms_list, apa_list, des_list, sms_list_clean, wfn_list, p_paraDictionary,  jobstatuscmd_list, workflowpath_list, parameternames_list );
+                helper.SaveToDb( ws, out workflowClassName, maintenenceDbInterface, apa_refs_dictionary, application_list, apa_list, time_issued_application_list, user_issued_application_list, wfn_list, p_paraDictionary,  jobstatuscmd_list, workflowpath_list, parameternames_list );
             }
 
             Exceptionhelper exceptionhelper = new Exceptionhelper();
@@ -1142,9 +1142,7 @@ namespace Ctw_maintenance
             command_args = command_args + " " + p_host_port + " --execute=" + quote_arg( p_command );
 
             string output;
-            string error;
-            int process_status = Xqt_program.execute( Path.Combine( p_mysqldir, "bin", "mysql" ), command_args, null, out output, out error );
-            p_error = error;
+            int process_status = Xqt_program.execute( Path.Combine( p_mysqldir, "bin", "mysql" ), command_args, null, out output, out p_error );
 
             return process_status == 0;
         }

@@ -50,9 +50,9 @@ namespace Ctw_maintenance
                         { "displayname", proofNode.m_Name }, { "printer.id", proofNode.m_PrinterID.ToString() } };
                     Ctw_WorkflowType ws = new Ctw_WorkflowType();
                     var wfn_list = new List<CT_workflownode>();
-                    var sms_list = new List<CT_application>();
-                    var des_list = new List<CT_application>();
-                    var sms_list_clean = new List<CT_application>();
+                    var application_list = new List<CT_application>();
+                    var time_issued_application_list = new List<CT_application>();
+                    var user_issued_application_list = new List<CT_application>();
                     var apa_list = new List<CT_applparameter>();
                     var jobstatuscmd_list = new List<CT_jobstatuscmd>();
                     var workflowpath_list = new List<CT_workflowpath>();
@@ -60,11 +60,11 @@ namespace Ctw_maintenance
                     string updatedName;
                     WorkFlowTypeHelper.FetchWorkFlowType(document, ws, workflow.m_Name, null, p_log);
                     ws.m_InternalName = workflow.m_InternalName;
-                    WorkFlowNodesHelper.ImportWorkFlowNodes(document, wfn_list, sms_list, des_list, sms_list_clean, new List<CT_printer>(),
+                    WorkFlowNodesHelper.ImportWorkFlowNodes(document, wfn_list, application_list, time_issued_application_list, user_issued_application_list, new List<CT_printer>(),
                         jobstatuscmd_list, apa_list, paraDictionary);
                     WorkflowPathsHelper.ImportWorkflowPaths(document, workflowpath_list);
                     // The template is exported without its parameters, which belong to the class.
-                    new ImportDbhelper().SaveToDb(ws, out updatedName, p_db, rollback, sms_list, apa_list, des_list, sms_list_clean, wfn_list,
+                    new ImportDbhelper().SaveToDb(ws, out updatedName, p_db, rollback, application_list, apa_list, time_issued_application_list, user_issued_application_list, wfn_list,
                         paraDictionary, jobstatuscmd_list, workflowpath_list, new List<CT_parametername>());
                     if (new Exceptionhelper().HandleImportException(p_log, rollback, p_db, updatedName) != 0)
                         break;
