@@ -318,8 +318,8 @@ namespace Ctw_maintenance
                     {
                         return false;
                     }
-                    p_name = ((Dorvotro.Colors.Color_block_cs)sep).name;
-                    p_visual = ((Dorvotro.Colors.Color_block_cs)sep).visual;
+                    p_name = sep.name;
+                    p_visual = sep.visual;
                     break;
             }
             return true;
