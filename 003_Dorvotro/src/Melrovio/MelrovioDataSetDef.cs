@@ -23,8 +23,7 @@ namespace Melrovio {
   [ ForeignKey ( "TCPPrintObjectRealmUserGroup4" , Fk_constraint.k_cascade , Fk_constraint.k_cascade , table = "TUser" , column = "ID" )]
   public int m_UserID {
    get {
-    int r = _UserID; 
-    return r;
+    return _UserID;
    }
    set {
     _UserID = value; 
@@ -39,18 +38,16 @@ namespace Melrovio {
   [ ForeignKey ( "TCPPrintObjectRealm4" , Fk_constraint.k_cascade , Fk_constraint.k_cascade , table = "tcpprintobjectrealm" , column = "ID" )]
   public int m_PORealmID {
    get {
-    int r = _PORealmID; 
-    return r;
+    return _PORealmID;
    }
    set {
     _PORealmID = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   public string m_RuleParameter {
    get {
-    string r = _RuleParameter; 
-    return r;
+    return _RuleParameter;
    }
    set {
     _RuleParameter = value; 
@@ -59,8 +56,7 @@ namespace Melrovio {
   [DefaultValue("CURRENT_TIMESTAMP")]
   public DateTime m_ModifyTime {
    get {
-    DateTime r = _ModifyTime; 
-    return r;
+    return _ModifyTime;
    }
    set {
     _ModifyTime = value; 
@@ -73,8 +69,7 @@ namespace Melrovio {
   [ForeignKey (  table = "TUser" , column = "ID" )]
   public int? m_ModifyUserID {
    get {
-    int? r = _ModifyUserID; 
-    return r;
+    return _ModifyUserID;
    }
    set {
     _ModifyUserID = value; 
@@ -101,8 +96,7 @@ namespace Melrovio {
   [ Key  ()]
   public int m_ID {
    get {
-    int r = _ID; 
-    return r;
+    return _ID;
    }
    set {
     _ID = value; 
@@ -113,8 +107,7 @@ namespace Melrovio {
   [ Index ( "UserID" , 1 , is_unique = true )]
   public int m_UserID {
    get {
-    int r = _UserID; 
-    return r;
+    return _UserID;
    }
    set {
     _UserID = value; 
@@ -124,12 +117,11 @@ namespace Melrovio {
   /// Length 46 fits the longest textual IPv6 form, including an embedded IPv4 tail.
   /// </summary>
   [ Index ( "UserID" , 2 )]
-  [ StringLength ( (UInt32) 46U  )]
+  [ StringLength ( 46U  )]
   [ Required ()]
   public string m_ClientHostIP {
    get {
-    string r = _ClientHostIP; 
-    return r;
+    return _ClientHostIP;
    }
    set {
     _ClientHostIP = value; 
@@ -137,11 +129,10 @@ namespace Melrovio {
   }
   [ Index ( "UserID" , 3 )]
   [ Required ()]
-  [ StringLength ( (UInt32) 46U  )]
+  [ StringLength ( 46U  )]
   public string m_ServerHostIP {
    get {
-    string r = _ServerHostIP; 
-    return r;
+    return _ServerHostIP;
    }
    set {
     _ServerHostIP = value; 
@@ -152,11 +143,10 @@ namespace Melrovio {
   /// length.
   /// </summary>
   [ Index ( "UserID" , 4 )]
-  [ StringLength ( (UInt32) 128U  )]
+  [ StringLength ( 128U  )]
   public string m_SessID {
    get {
-    string r = _SessID; 
-    return r;
+    return _SessID;
    }
    set {
     _SessID = value; 
@@ -165,8 +155,7 @@ namespace Melrovio {
   [DefaultValue("CURRENT_TIMESTAMP")]
   public DateTime m_ModifyTime {
    get {
-    DateTime r = _ModifyTime; 
-    return r;
+    return _ModifyTime;
    }
    set {
     _ModifyTime = value; 
@@ -174,8 +163,7 @@ namespace Melrovio {
   }
   public DateTime m_CreateTime {
    get {
-    DateTime r = _CreateTime; 
-    return r;
+    return _CreateTime;
    }
    set {
     _CreateTime = value; 
@@ -186,30 +174,27 @@ namespace Melrovio {
   /// </summary>
   public int m_RequestCount {
    get {
-    int r = _RequestCount; 
-    return r;
+    return _RequestCount;
    }
    set {
     _RequestCount = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ Required ()]
   public string m_ClientHostName {
    get {
-    string r = _ClientHostName; 
-    return r;
+    return _ClientHostName;
    }
    set {
     _ClientHostName = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ Required ()]
   public string m_ServerHostName {
    get {
-    string r = _ServerHostName; 
-    return r;
+    return _ServerHostName;
    }
    set {
     _ServerHostName = value; 
@@ -220,8 +205,7 @@ namespace Melrovio {
   /// </summary>
   public Byte[] m_SessionData {
    get {
-    Byte[] r = _SessionData; 
-    return r;
+    return _SessionData;
    }
    set {
     _SessionData = value; 
@@ -241,8 +225,7 @@ namespace Melrovio {
   [DefaultValue("CURRENT_TIMESTAMP")]
   public DateTime m_ModifyTime {
    get {
-    DateTime r = _ModifyTime; 
-    return r;
+    return _ModifyTime;
    }
    set {
     _ModifyTime = value; 
@@ -251,21 +234,19 @@ namespace Melrovio {
   [ ForeignKey (  table = "TUser" , column = "ID" )]
   public int? m_ModifyUserID {
    get {
-    int? r = _ModifyUserID; 
-    return r;
+    return _ModifyUserID;
    }
    set {
     _ModifyUserID = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ Required ()]
   [ NoDefault ()]
   [ Key  ()]
   public string m_Name {
    get {
-    string r = _Name; 
-    return r;
+    return _Name;
    }
    set {
     _Name = value; 
@@ -278,8 +259,7 @@ namespace Melrovio {
   [ Text ()]
   public string m_Value {
    get {
-    string r = _Value; 
-    return r;
+    return _Value;
    }
    set {
     _Value = value; 
@@ -300,8 +280,7 @@ namespace Melrovio {
   [DefaultValue("CURRENT_TIMESTAMP")]
   public DateTime m_ModifyTime {
    get {
-    DateTime r = _ModifyTime; 
-    return r;
+    return _ModifyTime;
    }
    set {
     _ModifyTime = value; 
@@ -310,34 +289,31 @@ namespace Melrovio {
   [ ForeignKey (  table = "TUser" , column = "ID" )]
   public int? m_ModifyUserID {
    get {
-    int? r = _ModifyUserID; 
-    return r;
+    return _ModifyUserID;
    }
    set {
     _ModifyUserID = value; 
    }
   }
   [ Required ()]
-  [ StringLength ( (UInt32) 128U  )]
+  [ StringLength ( 128U  )]
   [ NoDefault ()]
   [ Key ( Order = 1 )]
   public string m_PurposeName {
    get {
-    string r = _PurposeName; 
-    return r;
+    return _PurposeName;
    }
    set {
     _PurposeName = value; 
    }
   }
-  [ StringLength ( (UInt32) 128U  )]
+  [ StringLength ( 128U  )]
   [ Key ( Order = 2 )]
   [ Required ()]
   [ NoDefault ()]
   public string m_Attribute {
    get {
-    string r = _Attribute; 
-    return r;
+    return _Attribute;
    }
    set {
     _Attribute = value; 
@@ -347,8 +323,7 @@ namespace Melrovio {
   [ Required ()]
   public string m_Value {
    get {
-    string r = _Value; 
-    return r;
+    return _Value;
    }
    set {
     _Value = value; 
@@ -372,8 +347,7 @@ namespace Melrovio {
   [ Key  ()]
   public int m_ID {
    get {
-    int r = _ID; 
-    return r;
+    return _ID;
    }
    set {
     _ID = value; 
@@ -382,8 +356,7 @@ namespace Melrovio {
   [DefaultValue("CURRENT_TIMESTAMP")]
   public DateTime m_ModifyTime {
    get {
-    DateTime r = _ModifyTime; 
-    return r;
+    return _ModifyTime;
    }
    set {
     _ModifyTime = value; 
@@ -392,8 +365,7 @@ namespace Melrovio {
   [ ForeignKey (  table = "TUser" , column = "ID" )]
   public int? m_ModifyUserID {
    get {
-    int? r = _ModifyUserID; 
-    return r;
+    return _ModifyUserID;
    }
    set {
     _ModifyUserID = value; 
@@ -406,8 +378,7 @@ namespace Melrovio {
   [ Timestamp ()]
   public DateTime m_CreateTime {
    get {
-    DateTime r = _CreateTime; 
-    return r;
+    return _CreateTime;
    }
    set {
     _CreateTime = value; 
@@ -416,8 +387,7 @@ namespace Melrovio {
   [ ForeignKey (  table = "TUser" , column = "ID" )]
   public int? m_CreateUserID {
    get {
-    int? r = _CreateUserID; 
-    return r;
+    return _CreateUserID;
    }
    set {
     _CreateUserID = value; 
@@ -431,30 +401,27 @@ namespace Melrovio {
   [ NoDefault ()]
   public int? m_UserGroupID {
    get {
-    int? r = _UserGroupID; 
-    return r;
+    return _UserGroupID;
    }
    set {
     _UserGroupID = value; 
    }
   }
   [ Required ()]
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   public string m_HgnID {
    get {
-    string r = _HgnID; 
-    return r;
+    return _HgnID;
    }
    set {
     _HgnID = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ Required ()]
   public string m_HgnPassword {
    get {
-    string r = _HgnPassword; 
-    return r;
+    return _HgnPassword;
    }
    set {
     _HgnPassword = value; 
@@ -487,8 +454,7 @@ namespace Melrovio {
   [ Key  ()]
   public int m_ID {
    get {
-    int r = _ID; 
-    return r;
+    return _ID;
    }
    set {
     _ID = value; 
@@ -497,8 +463,7 @@ namespace Melrovio {
   [DefaultValue("CURRENT_TIMESTAMP")]
   public DateTime m_ModifyTime {
    get {
-    DateTime r = _ModifyTime; 
-    return r;
+    return _ModifyTime;
    }
    set {
     _ModifyTime = value; 
@@ -507,8 +472,7 @@ namespace Melrovio {
   [ ForeignKey (  table = "TUser" , column = "ID" )]
   public int? m_ModifyUserID {
    get {
-    int? r = _ModifyUserID; 
-    return r;
+    return _ModifyUserID;
    }
    set {
     _ModifyUserID = value; 
@@ -517,8 +481,7 @@ namespace Melrovio {
   [ Timestamp ()]
   public DateTime m_CreateTime {
    get {
-    DateTime r = _CreateTime; 
-    return r;
+    return _CreateTime;
    }
    set {
     _CreateTime = value; 
@@ -527,20 +490,18 @@ namespace Melrovio {
   [ ForeignKey (  table = "TUser" , column = "ID" )]
   public int? m_CreateUserID {
    get {
-    int? r = _CreateUserID; 
-    return r;
+    return _CreateUserID;
    }
    set {
     _CreateUserID = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ DefaultValue ("")]
   [ Required ()]
   public string m_CatalogUID {
    get {
-    string r = _CatalogUID; 
-    return r;
+    return _CatalogUID;
    }
    set {
     _CatalogUID = value; 
@@ -553,20 +514,18 @@ namespace Melrovio {
   [ Required ()]
   public int m_Quantity {
    get {
-    int r = _Quantity; 
-    return r;
+    return _Quantity;
    }
    set {
     _Quantity = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ DefaultValue ("")]
   [ Required ()]
   public string m_UserID {
    get {
-    string r = _UserID; 
-    return r;
+    return _UserID;
    }
    set {
     _UserID = value; 
@@ -575,25 +534,23 @@ namespace Melrovio {
   /// <summary>
   /// Length 36 fits an identifier written as 32 hex digits with four hyphens.
   /// </summary>
-  [ StringLength ( (UInt32) 36U  )]
+  [ StringLength ( 36U  )]
   [ DefaultValue ("")]
   [ Required ()]
   public string m_RequestID {
    get {
-    string r = _RequestID; 
-    return r;
+    return _RequestID;
    }
    set {
     _RequestID = value; 
    }
   }
-  [ StringLength ( (UInt32) 36U  )]
+  [ StringLength ( 36U  )]
   [ Required ()]
   [ DefaultValue ("")]
   public string m_SubscriberID {
    get {
-    string r = _SubscriberID; 
-    return r;
+    return _SubscriberID;
    }
    set {
     _SubscriberID = value; 
@@ -603,14 +560,13 @@ namespace Melrovio {
   /// Unique and defaulting to the empty string, so only one row may omit a licence id; a second
   /// such insert violates the index.
   /// </summary>
-  [ StringLength ( (UInt32) 36U  )]
+  [ StringLength ( 36U  )]
   [ Index ( "LicenseID" , 1 , is_unique = true )]
   [ DefaultValue ("")]
   [ Required ()]
   public string m_LicenseID {
    get {
-    string r = _LicenseID; 
-    return r;
+    return _LicenseID;
    }
    set {
     _LicenseID = value; 
@@ -624,8 +580,7 @@ namespace Melrovio {
   [ Required ()]
   public int m_LicTimestamp {
    get {
-    int r = _LicTimestamp; 
-    return r;
+    return _LicTimestamp;
    }
    set {
     _LicTimestamp = value; 
@@ -635,8 +590,7 @@ namespace Melrovio {
   [ Required ()]
   public int m_LicExpiration {
    get {
-    int r = _LicExpiration; 
-    return r;
+    return _LicExpiration;
    }
    set {
     _LicExpiration = value; 
@@ -647,37 +601,34 @@ namespace Melrovio {
   /// order number.
   /// </summary>
   [ Index ( "OrderNr" , 1 , is_unique = true )]
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ DefaultValue ("")]
   [ Required ()]
   public string m_OrderNr {
    get {
-    string r = _OrderNr; 
-    return r;
+    return _OrderNr;
    }
    set {
     _OrderNr = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ DefaultValue ("")]
   [ Required ()]
   public string m_CustomerName {
    get {
-    string r = _CustomerName; 
-    return r;
+    return _CustomerName;
    }
    set {
     _CustomerName = value; 
    }
   }
-  [ StringLength ( (UInt32) 255U  )]
+  [ StringLength ( 255U  )]
   [ DefaultValue ("")]
   [ Required ()]
   public string m_CallbackURL {
    get {
-    string r = _CallbackURL; 
-    return r;
+    return _CallbackURL;
    }
    set {
     _CallbackURL = value; 
@@ -688,8 +639,7 @@ namespace Melrovio {
   /// </summary>
   public int? m_LicenseFlatrateID {
    get {
-    int? r = _LicenseFlatrateID; 
-    return r;
+    return _LicenseFlatrateID;
    }
    set {
     _LicenseFlatrateID = value; 

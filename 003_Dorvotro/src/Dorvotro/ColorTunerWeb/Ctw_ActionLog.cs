@@ -17,8 +17,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Key()]
     public int m_ID {
       get {
-        int result = id;
-        return result;
+        return id;
       }
       set {
         id = value;
@@ -37,8 +36,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.DefaultValue("CURRENT_TIMESTAMP")]
     public System.DateTime m_ModifyTime {
       get {
-        System.DateTime result = modifyTime;
-        return result;
+        return modifyTime;
       }
       set {
         modifyTime = value;
@@ -56,8 +54,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey(table = "TUser", column = "ID")]
     public System.Nullable<int> m_ModifyUserID {
       get {
-        System.Nullable<int> result = modifyUserId;
-        return result;
+        return modifyUserId;
       }
       set {
         modifyUserId = value;
@@ -77,8 +74,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index()]
     public System.DateTime m_CreateTime {
       get {
-        System.DateTime result = createTime;
-        return result;
+        return createTime;
       }
       set {
         createTime = value;
@@ -94,8 +90,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index()]
     public System.Nullable<int> m_CreateUserID {
       get {
-        System.Nullable<int> result = createUserId;
-        return result;
+        return createUserId;
       }
       set {
         createUserId = value;
@@ -115,8 +110,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Required()]
     public string m_ActionUserName {
       get {
-        string result = actionUserName;
-        return result;
+        return actionUserName;
       }
       set {
         actionUserName = value;
@@ -133,8 +127,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey(table = "TPriv", column = "ID")]
     public System.Nullable<int> m_ActionUserPrivID {
       get {
-        System.Nullable<int> result = actionUserPrivId;
-        return result;
+        return actionUserPrivId;
       }
       set {
         actionUserPrivId = value;
@@ -155,8 +148,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_ActionUserGroupIDs {
       get {
-        string result = actionUserGroupIds;
-        return result;
+        return actionUserGroupIds;
       }
       set {
         actionUserGroupIds = value;
@@ -172,8 +164,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index()]
     public System.Nullable<int> m_ActionCustomerID {
       get {
-        System.Nullable<int> result = actionCustomerId;
-        return result;
+        return actionCustomerId;
       }
       set {
         actionCustomerId = value;
@@ -188,8 +179,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey(table = "TDataSource", column = "ID")]
     public System.Nullable<int> m_DataSourceID {
       get {
-        System.Nullable<int> result = dataSourceId;
-        return result;
+        return dataSourceId;
       }
       set {
         dataSourceId = value;
@@ -205,8 +195,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Required()]
     public string m_ClientHostName {
       get {
-        string result = clientHostName;
-        return result;
+        return clientHostName;
       }
       set {
         clientHostName = value;
@@ -222,8 +211,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_ClientHostIP {
       get {
-        string result = clientHostIp;
-        return result;
+        return clientHostIp;
       }
       set {
         clientHostIp = value;
@@ -239,8 +227,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Required()]
     public string m_ServerHostName {
       get {
-        string result = serverHostName;
-        return result;
+        return serverHostName;
       }
       set {
         serverHostName = value;
@@ -256,8 +243,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Required()]
     public string m_ServerHostIP {
       get {
-        string result = serverHostIp;
-        return result;
+        return serverHostIp;
       }
       set {
         serverHostIp = value;
@@ -273,8 +259,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_SessionID {
       get {
-        string result = sessionId;
-        return result;
+        return sessionId;
       }
       set {
         sessionId = value;
@@ -291,8 +276,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_RequestID {
       get {
-        string result = requestId;
-        return result;
+        return requestId;
       }
       set {
         requestId = value;
@@ -308,8 +292,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_Comment {
       get {
-        string result = comment;
-        return result;
+        return comment;
       }
       set {
         comment = value;
@@ -325,8 +308,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey(table = "TJob", column = "ID")]
     public System.Nullable<int> m_JobID {
       get {
-        System.Nullable<int> result = jobId;
-        return result;
+        return jobId;
       }
       set {
         jobId = value;
@@ -346,8 +328,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey(table = "TWorkflowNode", column = "ID")]
     public System.Nullable<int> m_WorkflowNodeID {
       get {
-        System.Nullable<int> result = workflowNodeId;
-        return result;
+        return workflowNodeId;
       }
       set {
         workflowNodeId = value;
@@ -371,8 +352,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_TaskIdent {
       get {
-        string result = taskIdent;
-        return result;
+        return taskIdent;
       }
       set {
         taskIdent = value;
@@ -401,8 +381,7 @@ namespace Dorvotro.ColorTunerWeb
     /// </summary>
     public System.Nullable<Db_action_log_status> m_TaskStatus {
       get {
-        System.Nullable<Db_action_log_status> result = taskStatus;
-        return result;
+        return taskStatus;
       }
       set {
         taskStatus = value;
@@ -417,8 +396,7 @@ namespace Dorvotro.ColorTunerWeb
     /// </summary>
     public Db_job_task_severity m_Severity {
       get {
-        Db_job_task_severity result = severity;
-        return result;
+        return severity;
       }
       set {
         severity = value;
@@ -439,8 +417,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Text()]
     public string m_Message {
       get {
-        string result = message;
-        return result;
+        return message;
       }
       set {
         message = value;
@@ -459,8 +436,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_MsgName {
       get {
-        string result = msgName;
-        return result;
+        return msgName;
       }
       set {
         msgName = value;
@@ -475,8 +451,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_MsgParam1 {
       get {
-        string result = msgParam1;
-        return result;
+        return msgParam1;
       }
       set {
         msgParam1 = value;
@@ -491,8 +466,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_MsgParam2 {
       get {
-        string result = msgParam2;
-        return result;
+        return msgParam2;
       }
       set {
         msgParam2 = value;
@@ -507,8 +481,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_MsgParam3 {
       get {
-        string result = msgParam3;
-        return result;
+        return msgParam3;
       }
       set {
         msgParam3 = value;
@@ -523,8 +496,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_MsgParam4 {
       get {
-        string result = msgParam4;
-        return result;
+        return msgParam4;
       }
       set {
         msgParam4 = value;
@@ -539,8 +511,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_MsgParam5 {
       get {
-        string result = msgParam5;
-        return result;
+        return msgParam5;
       }
       set {
         msgParam5 = value;

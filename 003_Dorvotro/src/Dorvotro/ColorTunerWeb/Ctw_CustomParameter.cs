@@ -26,8 +26,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index("Name_5", 1, is_unique = true)]
     public string m_Name {
       get {
-        string result = name;
-        return result;
+        return name;
       }
       set {
         name = value;
@@ -43,8 +42,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_Value {
       get {
-        string result = parameterValue;
-        return result;
+        return parameterValue;
       }
       set {
         parameterValue = value;
@@ -59,8 +57,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.DefaultValue("CURRENT_TIMESTAMP")]
     public System.DateTime m_ModifyTime {
       get {
-        System.DateTime result = modifyTime;
-        return result;
+        return modifyTime;
       }
       set {
         modifyTime = value;
@@ -75,8 +72,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey(table = "TUser", column = "ID")]
     public System.Nullable<int> m_ModifyUserID {
       get {
-        System.Nullable<int> result = modifyUserId;
-        return result;
+        return modifyUserId;
       }
       set {
         modifyUserId = value;
@@ -91,8 +87,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Timestamp()]
     public System.DateTime m_CreateTime {
       get {
-        System.DateTime result = createTime;
-        return result;
+        return createTime;
       }
       set {
         createTime = value;
@@ -107,8 +102,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey(table = "TUser", column = "ID")]
     public System.Nullable<int> m_CreateUserID {
       get {
-        System.Nullable<int> result = createUserId;
-        return result;
+        return createUserId;
       }
       set {
         createUserId = value;
@@ -124,8 +118,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index("Name", 2)]
     public System.Nullable<Db_custom_parameter_system_wide> m_SystemWide {
       get {
-        System.Nullable<Db_custom_parameter_system_wide> result = systemWide;
-        return result;
+        return systemWide;
       }
       set {
         systemWide = value;
@@ -141,8 +134,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index("Name_2", 2)]
     public System.Nullable<int> m_UserID {
       get {
-        System.Nullable<int> result = userId;
-        return result;
+        return userId;
       }
       set {
         userId = value;
@@ -158,8 +150,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index("Name_3", 2)]
     public System.Nullable<int> m_UserGroupID {
       get {
-        System.Nullable<int> result = userGroupId;
-        return result;
+        return userGroupId;
       }
       set {
         userGroupId = value;
@@ -175,8 +166,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey("CustomPrinter", Dorvotro.DB_interface.Fk_constraint.k_cascade, Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TPrinter", column = "ID")]
     public System.Nullable<int> m_PrinterID {
       get {
-        System.Nullable<int> result = printerId;
-        return result;
+        return printerId;
       }
       set {
         printerId = value;
@@ -192,8 +182,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey("CustomWorkflowType", Dorvotro.DB_interface.Fk_constraint.k_cascade, Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TWorkflowType", column = "ID")]
     public System.Nullable<int> m_WorkflowTypeID {
       get {
-        System.Nullable<int> result = workflowTypeId;
-        return result;
+        return workflowTypeId;
       }
       set {
         workflowTypeId = value;
@@ -209,8 +198,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index("Name_6", 2)]
     public System.Nullable<int> m_WorkflowNodeID {
       get {
-        System.Nullable<int> result = workflowNodeId;
-        return result;
+        return workflowNodeId;
       }
       set {
         workflowNodeId = value;
@@ -226,8 +214,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.ForeignKey("CustomJob", Dorvotro.DB_interface.Fk_constraint.k_cascade, Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TJob", column = "ID")]
     public System.Nullable<int> m_JobID {
       get {
-        System.Nullable<int> result = jobId;
-        return result;
+        return jobId;
       }
       set {
         jobId = value;

@@ -28,8 +28,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Key(Order = 1)]
     public int m_Object_ID {
       get {
-        int result = objectId;
-        return result;
+        return objectId;
       }
       set {
         objectId = value;
@@ -49,8 +48,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Key(Order = 2)]
     public int m_Kind {
       get {
-        int result = kind;
-        return result;
+        return kind;
       }
       set {
         kind = value;
@@ -66,8 +64,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Key(Order = 3)]
     public int m_TParameterName_ID {
       get {
-        int result = parameterNameId;
-        return result;
+        return parameterNameId;
       }
       set {
         parameterNameId = value;
@@ -85,8 +82,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.NoDefault()]
     public int m_Version {
       get {
-        int result = version;
-        return result;
+        return version;
       }
       set {
         version = value;
@@ -104,8 +100,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index("LogIndex", -1)]
     public int m_Log {
       get {
-        int result = log;
-        return result;
+        return log;
       }
       set {
         log = value;
@@ -125,8 +120,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Key(Order = 6)]
     public int m_DataIndex {
       get {
-        int result = dataIndex;
-        return result;
+        return dataIndex;
       }
       set {
         dataIndex = value;
@@ -146,8 +140,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Text()]
     public string m_Value {
       get {
-        string result = parameterValue;
-        return result;
+        return parameterValue;
       }
       set {
         parameterValue = value;
@@ -161,8 +154,7 @@ namespace Dorvotro.ColorTunerWeb
     /// </summary>
     public System.Nullable<int> m_PairingMaster_ID {
       get {
-        System.Nullable<int> result = pairingMasterId;
-        return result;
+        return pairingMasterId;
       }
       set {
         pairingMasterId = value;
@@ -178,8 +170,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.DefaultValue("CURRENT_TIMESTAMP")]
     public System.DateTime m_Timestamp {
       get {
-        System.DateTime result = timestamp;
-        return result;
+        return timestamp;
       }
       set {
         timestamp = value;
@@ -197,8 +188,7 @@ namespace Dorvotro.ColorTunerWeb
     /// </summary>
     public System.Nullable<int> m_TDataSource_ID {
       get {
-        System.Nullable<int> result = dataSourceId;
-        return result;
+        return dataSourceId;
       }
       set {
         dataSourceId = value;

@@ -15,8 +15,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Key()]
     public int m_ID {
       get {
-        int result = id;
-        return result;
+        return id;
       }
       set {
         id = value;
@@ -35,8 +34,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Index("Kind", 1, is_unique = true)]
     public int m_Kind {
       get {
-        int result = kind;
-        return result;
+        return kind;
       }
       set {
         kind = value;
@@ -53,8 +51,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_Name {
       get {
-        string result = name;
-        return result;
+        return name;
       }
       set {
         name = value;
@@ -71,8 +68,7 @@ namespace Dorvotro.ColorTunerWeb
     /// </summary>
     public int m_TParameterType_ID {
       get {
-        int result = parameterTypeId;
-        return result;
+        return parameterTypeId;
       }
       set {
         parameterTypeId = value;
@@ -98,8 +94,7 @@ namespace Dorvotro.ColorTunerWeb
     /// </summary>
     public uint m_Options {
       get {
-        uint result = options;
-        return result;
+        return options;
       }
       set {
         options = value;
@@ -122,8 +117,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Text()]
     public string m_DefaultValue {
       get {
-        string result = defaultValue;
-        return result;
+        return defaultValue;
       }
       set {
         defaultValue = value;
@@ -135,8 +129,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_Description {
       get {
-        string result = description;
-        return result;
+        return description;
       }
       set {
         description = value;
@@ -158,8 +151,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.DefaultValue("3")]
     public sbyte m_AccessModeRead {
       get {
-        sbyte result = accessModeRead;
-        return result;
+        return accessModeRead;
       }
       set {
         accessModeRead = value;
@@ -179,8 +171,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.DefaultValue("3")]
     public sbyte m_AccessModeWrite {
       get {
-        sbyte result = accessModeWrite;
-        return result;
+        return accessModeWrite;
       }
       set {
         accessModeWrite = value;
@@ -203,8 +194,7 @@ namespace Dorvotro.ColorTunerWeb
     /// </summary>
     public float m_OrderOfPresentation {
       get {
-        float result = orderOfPresentation;
-        return result;
+        return orderOfPresentation;
       }
       set {
         orderOfPresentation = value;
@@ -220,8 +210,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.StringLength(255)]
     public string m_AllowModCondition {
       get {
-        string result = allowModCondition;
-        return result;
+        return allowModCondition;
       }
       set {
         allowModCondition = value;
@@ -234,8 +223,7 @@ namespace Dorvotro.ColorTunerWeb
     [Dorvotro.DB_interface.Text()]
     public string m_HelpText {
       get {
-        string result = helpText;
-        return result;
+        return helpText;
       }
       set {
         helpText = value;
