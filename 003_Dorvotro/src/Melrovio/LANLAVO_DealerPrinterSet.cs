@@ -88,14 +88,14 @@ namespace Melrovio {
 		/// User
 		/// </summary>
 		[Dorvotro.DB_interface.NoDefault]
-		[Dorvotro.DB_interface.Index ("UserID", (uint) 1, is_unique = true)]
+		[Dorvotro.DB_interface.Index ("UserID", 1, is_unique = true)]
 		[Dorvotro.DB_interface.ForeignKey ("TKnownPrinterUserGroup4", Dorvotro.DB_interface.Fk_constraint.k_cascade, Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TUser", column = "ID")]
 		public int m_UserID { get; set; }
 		/// <summary>
 		/// Printer
 		/// </summary>
 		[Dorvotro.DB_interface.ForeignKey ("TKnownPrinter4", Dorvotro.DB_interface.Fk_constraint.k_cascade, Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TKnownPrinter", column = "ID")]
-		[Dorvotro.DB_interface.Index ("UserID", (uint) 2)]
+		[Dorvotro.DB_interface.Index ("UserID", 2)]
 		[Dorvotro.DB_interface.NoDefault]
 		public int m_PrinterID { get; set; }
 		/// <summary>

@@ -25,13 +25,13 @@ namespace Melrovio {
 		/// <summary>
 		/// Printer name
 		/// </summary>
-		[Dorvotro.DB_interface.Index ("PrNameUsr", (uint) 3)]
-		[Dorvotro.DB_interface.Index ("Name", (uint) 1)]
+		[Dorvotro.DB_interface.Index ("PrNameUsr", 3)]
+		[Dorvotro.DB_interface.Index ("Name", 1)]
 		[Dorvotro.DB_interface.Required]
-		[Dorvotro.DB_interface.Index ("PrNameGrp", (uint) 4)]
-		[Dorvotro.DB_interface.Index ("PrNameDlr", (uint) 3)]
+		[Dorvotro.DB_interface.Index ("PrNameGrp", 4)]
+		[Dorvotro.DB_interface.Index ("PrNameDlr", 3)]
 		[Dorvotro.DB_interface.StringLength (120U)]
-		[Dorvotro.DB_interface.Index ("PrNameGbl", (uint) 3)]
+		[Dorvotro.DB_interface.Index ("PrNameGbl", 3)]
 		public string m_Name { get; set; }
 		/// <summary>
 		/// Description not coming from the printer
@@ -70,7 +70,7 @@ namespace Melrovio {
 		/// <summary>
 		/// The printer is globally available
 		/// </summary>
-		[Dorvotro.DB_interface.Index ("PrNameGbl", (uint) 1, is_unique = true)]
+		[Dorvotro.DB_interface.Index ("PrNameGbl", 1, is_unique = true)]
 		[Dorvotro.DB_interface.BoolIsEnum]
 		public bool m_IsGlobal { get; set; }
 		/// <summary>
@@ -82,32 +82,32 @@ namespace Melrovio {
 		/// <summary>
 		/// User group using this printer
 		/// </summary>
-		[Dorvotro.DB_interface.Index ("PrNameGrp", (uint) 1, is_unique = true)]
+		[Dorvotro.DB_interface.Index ("PrNameGrp", 1, is_unique = true)]
 		[Dorvotro.DB_interface.ForeignKey ("TCPPrinterUserGroup1", Dorvotro.DB_interface.Fk_constraint.k_cascade, Dorvotro.DB_interface.Fk_constraint.k_cascade, table = "TUserGroup", column = "ID")]
 		public Nullable<int> m_UserGroupID { get; set; }
 		/// <summary>
 		/// User using this printer
 		/// </summary>
-		[Dorvotro.DB_interface.Index ("PrNameUsr", (uint) 1, is_unique = true)]
+		[Dorvotro.DB_interface.Index ("PrNameUsr", 1, is_unique = true)]
 		public Nullable<int> m_UserID { get; set; }
 		/// <summary>
 		/// Branch name
 		/// </summary>
 		[Dorvotro.DB_interface.Required]
 		[Dorvotro.DB_interface.StringLength (255)]
-		[Dorvotro.DB_interface.Index ("PrNameGrp", (uint) 3)]
+		[Dorvotro.DB_interface.Index ("PrNameGrp", 3)]
 		public string m_BranchName { get; set; }
 		/// <summary>
 		/// Printer serial number
 		/// </summary>
-		[Dorvotro.DB_interface.Index ("PrSerNum", (uint) 2, is_unique = true)]
+		[Dorvotro.DB_interface.Index ("PrSerNum", 2, is_unique = true)]
 		[Dorvotro.DB_interface.StringLength (255)]
 		public string m_SerialNumber { get; set; }
 		/// <summary>
 		/// Type of printer
 		/// </summary>
 		[Dorvotro.DB_interface.ForeignKey ("TPrinterType1", Dorvotro.DB_interface.Fk_constraint.k_cascade, Dorvotro.DB_interface.Fk_constraint.k_restrict, table = "TKnownPrinterType", column = "ID")]
-		[Dorvotro.DB_interface.Index ("PrSerNum", (uint) 1, is_unique = true)]
+		[Dorvotro.DB_interface.Index ("PrSerNum", 1, is_unique = true)]
 		public Nullable<int> m_PrinterTypeID { get; set; }
 		/// <summary>
 		/// Printer has a navigation panel for tuning process support

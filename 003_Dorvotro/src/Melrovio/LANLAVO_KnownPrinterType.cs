@@ -15,7 +15,7 @@ namespace Melrovio {
 		/// <summary>
 		/// Type name
 		/// </summary>
-		[Dorvotro.DB_interface.Index ("Name", (uint) 1, is_unique = true)]
+		[Dorvotro.DB_interface.Index ("Name", 1, is_unique = true)]
 		[Dorvotro.DB_interface.StringLength (255)]
 		[Dorvotro.DB_interface.Required]
 		public string m_Name { get; set; }

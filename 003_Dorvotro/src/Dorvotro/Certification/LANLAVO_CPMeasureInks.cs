@@ -29,7 +29,7 @@ namespace Dorvotro.Certification
     /// </summary>
     [Key(Order=2)]
     [Required]
-    [StringLength((uint)255)]
+    [StringLength(255)]
     public string m_InkName
     { 
       get { return _InkName; } 
