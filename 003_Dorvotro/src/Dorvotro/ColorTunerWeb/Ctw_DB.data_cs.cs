@@ -22,7 +22,7 @@ namespace Dorvotro.ColorTunerWeb
         /// within one workflow type but may repeat across types. For example, "scan" under type 3
         /// and "scan" under type 4 can coexist.
         /// </summary>
-        private String m_MemberName;
+        private String m_MemberInternalName;
 
         /// <summary>
         /// Backs m_Name, which is optional. It is column 2 of two unique indexes. "Name" pairs it
@@ -30,7 +30,7 @@ namespace Dorvotro.ColorTunerWeb
         /// m_PrinterID, so a display name is unique per printer. Renaming a node can therefore fail
         /// on either index.
         /// </summary>
-        private String m_MemberDesc;
+        private String m_MemberName;
 
         /// <summary>
         /// Backs m_WorkflowTypeID. The foreign key "TWorkflowType1" uses cascade for both
@@ -92,10 +92,9 @@ namespace Dorvotro.ColorTunerWeb
         private UInt32 m_MemberFileStableSec;
 
         /// <summary>
-        /// Backs m_FilenameIgnoreRegex, not m_FilenameExcludeRegex, despite the field name. It is
-        /// optional and has no default.
+        /// Backs m_FilenameIgnoreRegex. It is optional and has no default.
         /// </summary>
-        private String m_MemberFileExcludes;
+        private String m_MemberFilenameIgnoreRegex;
 
         /// <summary>
         /// Backs m_FilenameIncludeRegex. The default "." matches any file name containing at least
@@ -137,19 +136,19 @@ namespace Dorvotro.ColorTunerWeb
         /// attribute order. Each application reference has its own constraint name (TApplication2,
         /// 3, 4), and the names must stay distinct.
         /// </summary>
-        private Int32? m_MemberApplID1;
+        private Int32? m_MemberApplicationID;
 
         /// <summary>
         /// Backs m_TimeIssuedApplicationID. It has the same cascade/restrict pair as the primary
         /// application under constraint "TApplication3", but no index.
         /// </summary>
-        private Int32? m_MemberApplID2;
+        private Int32? m_MemberTimeIssuedApplicationID;
 
         /// <summary>
         /// Backs m_UserIssuedApplicationID. It has the same cascade/restrict pair under constraint
         /// "TApplication4", with no index.
         /// </summary>
-        private Int32? m_MemberApplID3;
+        private Int32? m_MemberUserIssuedApplicationID;
 
         /// <summary>
         /// Backs m_TimerIntervalSeconds. It is nullable and unsigned with no default.
@@ -208,7 +207,7 @@ namespace Dorvotro.ColorTunerWeb
         [StringLength(255)]
         [Required]
         [Index("InternalName", 2)]
-        public String m_InternalName { get { return m_MemberName; } set { m_MemberName = value; } }
+        public String m_InternalName { get { return m_MemberInternalName; } set { m_MemberInternalName = value; } }
 
         /// <summary>
         /// Optional human-readable workflow node name. Use this if the node's internal name is ambiguous or not easily understood.
@@ -217,7 +216,7 @@ namespace Dorvotro.ColorTunerWeb
         [StringLength(255)]
         [Index("Name", 2)]
         [Index("QName", 2)]
-        public String m_Name { get { return m_MemberDesc; } set { m_MemberDesc = value; } }
+        public String m_Name { get { return m_MemberName; } set { m_MemberName = value; } }
 
         /// <summary>
         /// Workflow node type: types are predefined and configured using their numerical IDs.
@@ -310,7 +309,7 @@ namespace Dorvotro.ColorTunerWeb
         /// Max length 255 characters.
         /// </summary>
         [StringLength(255)]
-        public String m_FilenameIgnoreRegex { get { return m_MemberFileExcludes; } set { m_MemberFileExcludes = value; } }
+        public String m_FilenameIgnoreRegex { get { return m_MemberFilenameIgnoreRegex; } set { m_MemberFilenameIgnoreRegex = value; } }
 
         /// <summary>
         /// A standard regular expression pattern. If the file name matches this pattern,
@@ -367,21 +366,21 @@ namespace Dorvotro.ColorTunerWeb
         /// </summary>
         [Index]
         [ForeignKey("TApplication2", Fk_constraint.k_cascade, Fk_constraint.k_restrict, table = "TApplication", column = "ID")]
-        public Int32? m_ApplicationID { get { return m_MemberApplID1; } set { m_MemberApplID1 = value; } }
+        public Int32? m_ApplicationID { get { return m_MemberApplicationID; } set { m_MemberApplicationID = value; } }
 
         /// <summary>
         /// Application ID reference for the application to execute when the workflow node timer reaches the end of the timer interval.
         /// This attribute can be NULL.
         /// </summary>
         [ForeignKey("TApplication3", Fk_constraint.k_cascade, Fk_constraint.k_restrict, table = "TApplication", column = "ID")]
-        public Int32? m_TimeIssuedApplicationID { get { return m_MemberApplID2; } set { m_MemberApplID2 = value; } }
+        public Int32? m_TimeIssuedApplicationID { get { return m_MemberTimeIssuedApplicationID; } set { m_MemberTimeIssuedApplicationID = value; } }
 
         /// <summary>
         /// Application ID reference for an application that a user triggers manually.
         /// This attribute can be NULL.
         /// </summary>
         [ForeignKey("TApplication4", Fk_constraint.k_cascade, Fk_constraint.k_restrict, table = "TApplication", column = "ID")]
-        public Int32? m_UserIssuedApplicationID { get { return m_MemberApplID3; } set { m_MemberApplID3 = value; } }
+        public Int32? m_UserIssuedApplicationID { get { return m_MemberUserIssuedApplicationID; } set { m_MemberUserIssuedApplicationID = value; } }
 
         /// <summary>
         /// The interval of a workflow node's timer clock in seconds.
@@ -502,10 +501,9 @@ namespace Dorvotro.ColorTunerWeb
         private String m_MemberErrCodes;
 
         /// <summary>
-        /// Backs m_WarningCodes despite the field name. It is required, and the database default is
-        /// "0".
+        /// Backs m_WarningCodes. It is required, and the database default is "0".
         /// </summary>
-        private String m_MemberHostCodes;
+        private String m_MemberWarningCodes;
 
         /// <summary>
         /// Backs m_FilenameExcludeCharSet. It is required, has no default, and is limited to 255
@@ -630,7 +628,7 @@ namespace Dorvotro.ColorTunerWeb
         [Required]
         [StringLength(255)]
         [DefaultValue("0")]
-        public String m_WarningCodes { get { return m_MemberHostCodes; } set { m_MemberHostCodes = value; } }
+        public String m_WarningCodes { get { return m_MemberWarningCodes; } set { m_MemberWarningCodes = value; } }
 
         /// <summary>
         /// Characters that disable file selection if present in a candidate filename.
@@ -685,7 +683,7 @@ namespace Dorvotro.ColorTunerWeb
         /// <summary>
         /// Backs m_Value. This required parameter text is limited to 255 characters.
         /// </summary>
-        private String m_MemberPlainCopy;
+        private String m_MemberValue;
 
         /// <summary>
         /// Backs m_ImportedValue. It is required Text, so unlike m_Value it has no declared length
@@ -735,7 +733,7 @@ namespace Dorvotro.ColorTunerWeb
         /// </summary>
         [Required]
         [StringLength(255)]
-        public String m_Value { get { return m_MemberPlainCopy; } set { m_MemberPlainCopy = value; } }
+        public String m_Value { get { return m_MemberValue; } set { m_MemberValue = value; } }
 
         /// <summary>
         /// The original value from the import source.
