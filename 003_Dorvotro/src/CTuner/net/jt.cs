@@ -976,7 +976,7 @@ namespace CTuner.net
       // order.
       int qtag = 1;
 
-      string[] attr_value_pair;
+      string[] attributes;
 
       bool is_set_omit;
 
@@ -1037,12 +1037,12 @@ namespace CTuner.net
 
           {
 
-            attr_value_pair = new String[] { "SEP", "OMIT", "SOURCE" };
+            attributes = new String[] { "SEP", "OMIT", "SOURCE" };
 
             // The source name is written in parentheses.
             string[] color_val = new string[] { null, null, "(" + source_sep + ")" };
 
-            Vms_cli.add_to_qualifier(p_modify_qualifier, "COLOR", qtag.ToString("D3"), attr_value_pair, color_val);
+            Vms_cli.add_to_qualifier(p_modify_qualifier, "COLOR", qtag.ToString("D3"), attributes, color_val);
 
           }
 
@@ -1050,11 +1050,11 @@ namespace CTuner.net
 
           {
 
-            attr_value_pair = new String[] { "SEP", "CMYK", "SOURCE" };
+            attributes = new String[] { "SEP", "CMYK", "SOURCE" };
 
             string[] color_val = new string[] { null, null, "(" + source_sep + ")" };
 
-            Vms_cli.add_to_qualifier(p_modify_qualifier, "COLOR", qtag.ToString("D3"), attr_value_pair, color_val);
+            Vms_cli.add_to_qualifier(p_modify_qualifier, "COLOR", qtag.ToString("D3"), attributes, color_val);
 
           }
 
@@ -1062,11 +1062,11 @@ namespace CTuner.net
 
           {
 
-            attr_value_pair = new String[] { "SEP", "SOURCE", "TARGET" };
+            attributes = new String[] { "SEP", "SOURCE", "TARGET" };
 
             string[] color_val = new string[] { null, "(" + source_sep + ")", target_sep };
 
-            Vms_cli.add_to_qualifier(p_modify_qualifier, "COLOR", qtag.ToString("D3"), attr_value_pair, color_val);
+            Vms_cli.add_to_qualifier(p_modify_qualifier, "COLOR", qtag.ToString("D3"), attributes, color_val);
 
           }
 
@@ -1284,9 +1284,7 @@ namespace CTuner.net
 
       {
 
-        float num = 1.0f;
-
-        p_scale_x = p_scale_y = num;
+        p_scale_x = p_scale_y = 1.0f;
 
       }
 
@@ -1707,7 +1705,7 @@ namespace CTuner.net
 
       string error;
 
-      string[] mod_known_sep_select;
+      string[] sep_select;
 
 
 
@@ -1725,15 +1723,15 @@ namespace CTuner.net
       // trimming.
       if (!string.IsNullOrEmpty(error) || string.IsNullOrEmpty(param))
 
-        mod_known_sep_select = new[] { "ALL" };
+        sep_select = new[] { "ALL" };
 
       else
 
-        mod_known_sep_select = param.Split(',');
+        sep_select = param.Split(',');
 
 
 
-      return mod_known_sep_select;
+      return sep_select;
 
     }
 
