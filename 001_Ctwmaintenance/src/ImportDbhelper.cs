@@ -480,9 +480,9 @@ namespace Ctw_maintenance {
                                                List<CT_applparameter> parameterLists) {
             for (int count = 0; count < parameterLists.Count; count++) {
                 CT_applparameter item2 = parameterLists.ElementAt(count);
-                //If there is no application available for the node, return from the method 
+                //If there is no application available for the node, skip its parameter
                 if (string.IsNullOrEmpty(item2.m_applicationid)) {
-                    return;
+                    continue;
                 }
 
                 string insertIntoQueryApplParameters = "INSERT INTO TApplParameter (\r\n                                                type, \r\n                                                options,  \r\n                                                value, \r\n                                                importedvalue, \r\n                                                applicationid\r\n                                                ) \r\n                                    VALUES(" +
@@ -520,7 +520,7 @@ namespace Ctw_maintenance {
                 item.m_tparametertype_id = tParameterTypeID;
                 if (string.IsNullOrEmpty(item.m_tparametertype_id)) {
                     Console.WriteLine("Jobticket parameter " + item.m_typeref + ": Unrecognized basetype " + item.m_basetype);
-                    return;
+                    continue;
                 }
                 string selectTParameterNameQuery = "SELECT id from tparametername where kind=" + db_quote(item.m_kind) + " and name=" + db_quote(item.m_name) + ";";
                 String tParameterNameId = ctwMaintenanceDbInterface.ExecuteScalar(selectTParameterNameQuery);

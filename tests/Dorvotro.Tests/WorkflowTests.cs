@@ -191,6 +191,16 @@ namespace Dorvotro.Tests
         }
 
         [Fact]
+        public void A_parameter_of_an_unknown_type_is_skipped_and_the_parameters_after_it_are_imported()
+        {
+            var log = new StringBuilder();
+            CtwMaintenanceDbInterface db = make_db(log);
+            Assert.Equal(0, import(db, log, k_workflow.Replace(@"<typeref name=""text"" basetype=""string"" /><options>0</options><defaultvalue xml:space=""preserve"">a@b.c",
+                @"<typeref name=""nosuch"" basetype=""string"" /><options>0</options><defaultvalue xml:space=""preserve"">a@b.c"), "import"));
+            Assert.Equal(new[] { "CT60_PROOF_COPIES@TALNENIX_CT60_WORKFLOW::PROOF", "print_proof@TALNENIX_CT60_WORKFLOW::" }, column(db, "SELECT Name FROM TParameterName ORDER BY ID"));
+        }
+
+        [Fact]
         public void An_import_file_without_a_nodes_internal_name_reports_it_and_rolls_back()
         {
             var log = new StringBuilder();
